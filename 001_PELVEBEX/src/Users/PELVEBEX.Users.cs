@@ -1,0 +1,1181 @@
+using System;
+
+namespace PELVEBEX.Users {
+  internal partial class Users {
+    public partial class Processor : Thrift.TProcessor {
+      /// <summary>
+      /// Every *_Process handler below has this shape, so each one can be called through this
+      /// delegate with the reply's seqid and both protocols.
+      /// </summary>
+      protected delegate void ProcessFunction(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot);
+      /// <summary>
+      /// Service implementation that every handler forwards the decoded arguments to.
+      /// </summary>
+      private Users.ISync iface_;
+      /// <summary>
+      /// Handles one ChangeSettings call. The arguments and the message end are read before the
+      /// service runs, so the input stream sits at the start of the next message even when the call
+      /// fails.
+      /// </summary>
+      public void ChangeSettings_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.ChangeSettings_args args = new Users.ChangeSettings_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.ChangeSettings_result result = new Users.ChangeSettings_result();
+        // The outer try decides which kind of message goes back. A Reply carries a declared error,
+        // and an Exception message covers anything else.
+        try {
+          // Only the errors declared for ChangeSettings are caught here. They go back as fields of
+          // a normal Reply, and any other exception falls through to the outer handlers.
+          try {
+            iface_.ChangeSettings(args.SessionId, args.Settings);
+          } catch (Users.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          } catch (Users.NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          // The reply carries the request's seqid so the caller can match it to its call.
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("ChangeSettings", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("ChangeSettings", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        // This runs after either the Reply or the Exception message, so both paths close the
+        // message the same way.
+        oprot.WriteMessageEnd();
+        // Without the flush a buffered transport may hold the reply and the client would keep
+        // waiting.
+        oprot.Transport.Flush();
+      }
+      
+      /// <summary>
+      /// This call takes no arguments, but the args struct is still read so that any fields sent
+      /// are consumed up to the stop marker.
+      /// </summary>
+      public void GetResetRequestCode_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.GetResetRequestCode_args args = new Users.GetResetRequestCode_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.GetResetRequestCode_result result = new Users.GetResetRequestCode_result();
+        try {
+          try {
+            // Success is assigned only when the service returns. If InterruptingError is thrown,
+            // only that field is set.
+            result.Success = iface_.GetResetRequestCode();
+          } catch (Users.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetResetRequestCode", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetResetRequestCode", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      /// <summary>
+      /// Only InterruptingError is mapped into the result. Every other exception takes the
+      /// internal-error path.
+      /// </summary>
+      public void ApplyResetCode_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.ApplyResetCode_args args = new Users.ApplyResetCode_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.ApplyResetCode_result result = new Users.ApplyResetCode_result();
+        try {
+          try {
+            iface_.ApplyResetCode(args.ResetCode);
+          } catch (Users.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("ApplyResetCode", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("ApplyResetCode", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      /// <summary>
+      /// Only NotLoggedIn is a declared error here. An InterruptingError thrown by GetOptions is
+      /// reported as an internal error.
+      /// </summary>
+      public void GetOptions_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.GetOptions_args args = new Users.GetOptions_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.GetOptions_result result = new Users.GetOptions_result();
+        try {
+          try {
+            result.Success = iface_.GetOptions(args.SessionId);
+          } catch (Users.NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetOptions", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetOptions", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      /// <summary>
+      /// SetOptions maps both InterruptingError and NotLoggedIn into the reply, the same way
+      /// ChangeSettings does.
+      /// </summary>
+      public void SetOptions_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.SetOptions_args args = new Users.SetOptions_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.SetOptions_result result = new Users.SetOptions_result();
+        try {
+          try {
+            iface_.SetOptions(args.SessionId, args.Options);
+          } catch (Users.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          } catch (Users.NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("SetOptions", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("SetOptions", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+    }
+
+    [Serializable]
+    public partial class ValidateApiVersion_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+
+      private ApiVersion _apiVersion;
+
+      /// <summary>
+      /// The flags record which fields were assigned. A new instance has every flag false, and the
+      /// property setters set them.
+      /// </summary>
+      public Isset __isset;
+      [Serializable]
+      public struct Isset {
+        public bool apiVersion;
+      }
+
+      public Users.ApiVersion ApiVersion {
+        get {
+          return _apiVersion;
+        }
+        set {
+          // The flag is set even when the value is null. Write and ToString check both the flag
+          // and the value.
+          __isset.apiVersion = true;
+          this._apiVersion = value;
+        }
+      }
+    
+      public ValidateApiVersion_args() {
+      }
+
+      /// <summary>
+      /// Reads fields until the stop marker. A missing field keeps its flag false and its value
+      /// null.
+      /// </summary>
+      public void Read (Thrift.Protocol.TProtocol iprot)
+      {
+        // The depth counter limits how deeply nested input can recurse. The finally block lowers
+        // it again even when reading throws.
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop) { 
+              break;
+            }
+            switch (field.ID)
+            {
+              // Field 1 is the wire ID of apiVersion, and both peers must agree on it. A value of
+              // any other type is skipped rather than rejected.
+              case 1:
+                if (field.Type == Thrift.Protocol.TType.Struct) {
+                  ApiVersion = new Users.ApiVersion();
+                  ApiVersion.Read(iprot);
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              // Unknown field IDs are skipped, so a peer that sends extra fields can still be
+              // read.
+              default: 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      /// <summary>
+      /// A field is written only if it was assigned and is not null, so an unset apiVersion
+      /// produces an empty struct.
+      /// </summary>
+      public void Write(Thrift.Protocol.TProtocol oprot) {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("ValidateApiVersion_args");
+          oprot.WriteStructBegin(struc);
+          Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+          if (ApiVersion != null && __isset.apiVersion) {
+            field.Name = "apiVersion";
+            field.Type = Thrift.Protocol.TType.Struct;
+            field.ID = 1;
+            oprot.WriteFieldBegin(field);
+            ApiVersion.Write(oprot);
+            oprot.WriteFieldEnd();
+          }
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString() {
+        System.Text.StringBuilder __sb = new System.Text.StringBuilder("ValidateApiVersion_args(");
+        bool __first = true;
+        if (ApiVersion != null && __isset.apiVersion) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("ApiVersion: ");
+          __sb.Append(ApiVersion== null ? "<null>" : ApiVersion.ToString());
+        }
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+
+    }
+
+
+    [Serializable]
+    public partial class ValidateApiVersion_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+
+      /// <summary>
+      /// This result has no success value. A reply with no field set means the version check raised
+      /// no error.
+      /// </summary>
+      private ClientApiVersionDoesNotMatchServer _clientApiVersionDoesNotMatchServer;
+
+      public Isset __isset;
+      [Serializable]
+      public struct Isset {
+        public bool clientApiVersionDoesNotMatchServer;
+      }
+
+      public Users.ClientApiVersionDoesNotMatchServer ClientApiVersionDoesNotMatchServer {
+        get {
+          return _clientApiVersionDoesNotMatchServer;
+        }
+        set {
+          __isset.clientApiVersionDoesNotMatchServer = true;
+          this._clientApiVersionDoesNotMatchServer = value;
+        }
+      }
+
+      public ValidateApiVersion_result() {
+      }
+
+      public void Read (Thrift.Protocol.TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop) { 
+              break;
+            }
+            switch (field.ID)
+            {
+              // 107 is the wire ID of ClientApiVersionDoesNotMatchServer. Changing it would stop
+              // the two sides from recognising the error.
+              case 107:
+                if (field.Type == Thrift.Protocol.TType.Struct) {
+                  ClientApiVersionDoesNotMatchServer = new Users.ClientApiVersionDoesNotMatchServer();
+                  ClientApiVersionDoesNotMatchServer.Read(iprot);
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              default: 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      public void Write(Thrift.Protocol.TProtocol oprot) {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("ValidateApiVersion_result");
+          oprot.WriteStructBegin(struc);
+          Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+
+          // If the flag is set but the value is null, nothing is written and the struct goes out
+          // empty.
+          if (this.__isset.clientApiVersionDoesNotMatchServer) {
+            if (ClientApiVersionDoesNotMatchServer != null) {
+              field.Name = "ClientApiVersionDoesNotMatchServer";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 107;
+              oprot.WriteFieldBegin(field);
+              ClientApiVersionDoesNotMatchServer.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          }
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString() {
+        System.Text.StringBuilder __sb = new System.Text.StringBuilder("ValidateApiVersion_result(");
+        bool __first = true;
+        if (ClientApiVersionDoesNotMatchServer != null && __isset.clientApiVersionDoesNotMatchServer) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("ClientApiVersionDoesNotMatchServer: ");
+          __sb.Append(ClientApiVersionDoesNotMatchServer== null ? "<null>" : ClientApiVersionDoesNotMatchServer.ToString());
+        }
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+    }
+
+
+    [Serializable]
+    public partial class AnonymousLogin_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+      /// <summary>
+      /// This struct has no fields. Read still walks to the stop marker and skips whatever arrives.
+      /// </summary>
+      public AnonymousLogin_args() {
+      }
+      public void Read (Thrift.Protocol.TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop) { 
+              break;
+            }
+            switch (field.ID)
+            {
+              default: 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      public void Write(Thrift.Protocol.TProtocol oprot) {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("AnonymousLogin_args");
+          oprot.WriteStructBegin(struc);
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString() {
+        System.Text.StringBuilder __sb = new System.Text.StringBuilder("AnonymousLogin_args(");
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+
+    }
+
+
+    [Serializable]
+    public partial class AnonymousLogin_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+      private LoginResponse _success;
+      private InterruptingError _interruptingError;
+      private NotLoggedIn _notLoggedIn;
+
+      /// <summary>
+      /// At most one of these three is expected in a reply. Read accepts whichever ones arrive and
+      /// sets a flag for each.
+      /// </summary>
+      public Isset __isset;
+      [Serializable]
+      public struct Isset {
+        public bool success;
+        public bool interruptingError;
+        public bool notLoggedIn;
+      }
+
+      public AnonymousLogin_result() {
+      }
+
+      public LoginResponse Success {
+        get {
+          return _success;
+        }
+        set {
+          __isset.success = true;
+          this._success = value;
+        }
+      }
+
+      public InterruptingError InterruptingError {
+        get {
+          return _interruptingError;
+        }
+        set {
+          __isset.interruptingError = true;
+          this._interruptingError = value;
+        }
+      }
+
+      public NotLoggedIn NotLoggedIn {
+        get {
+          return _notLoggedIn;
+        }
+        set {
+          __isset.notLoggedIn = true;
+          this._notLoggedIn = value;
+        }
+      }
+
+      public void Read (Thrift.Protocol.TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop) { 
+              break;
+            }
+            switch (field.ID)
+            {
+              // Field 0 carries the return value, field 1 carries InterruptingError and field 201
+              // carries NotLoggedIn. These IDs are shared with the client.
+              case 0:
+                if (field.Type == Thrift.Protocol.TType.Struct) {
+                  Success = new Users.LoginResponse();
+                  Success.Read(iprot);
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              case 1:
+                if (field.Type == Thrift.Protocol.TType.Struct) {
+                  InterruptingError = new Users.InterruptingError();
+                  InterruptingError.Read(iprot);
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              case 201:
+                if (field.Type == Thrift.Protocol.TType.Struct) {
+                  NotLoggedIn = new Users.NotLoggedIn();
+                  NotLoggedIn.Read(iprot);
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              default: 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      /// <summary>
+      /// Writes at most one field. Success wins over InterruptingError, and InterruptingError wins
+      /// over NotLoggedIn.
+      /// </summary>
+      public void Write(Thrift.Protocol.TProtocol oprot) {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("AnonymousLogin_result");
+          oprot.WriteStructBegin(struc);
+          Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+
+          // If Success is flagged but null, the else-if chain writes nothing, even when an error
+          // field is also set.
+          if (this.__isset.success) {
+            if (Success != null) {
+              field.Name = "Success";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 0;
+              oprot.WriteFieldBegin(field);
+              Success.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          } else if (this.__isset.interruptingError) {
+            if (InterruptingError != null) {
+              field.Name = "InterruptingError";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 1;
+              oprot.WriteFieldBegin(field);
+              InterruptingError.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          } else if (this.__isset.notLoggedIn) {
+            if (NotLoggedIn != null) {
+              field.Name = "NotLoggedIn";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 201;
+              oprot.WriteFieldBegin(field);
+              NotLoggedIn.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          }
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      /// <summary>
+      /// Only fields that are both flagged and non-null appear. __first keeps the ", " separator
+      /// off the first entry.
+      /// </summary>
+      public override string ToString() {
+        System.Text.StringBuilder __sb = new System.Text.StringBuilder("AnonymousLogin_result(");
+        bool __first = true;
+        if (Success != null && __isset.success) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Success: ");
+          __sb.Append(Success== null ? "<null>" : Success.ToString());
+        }
+        if (InterruptingError != null && __isset.interruptingError) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("InterruptingError: ");
+          __sb.Append(InterruptingError== null ? "<null>" : InterruptingError.ToString());
+        }
+        if (NotLoggedIn != null && __isset.notLoggedIn) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("NotLoggedIn: ");
+          __sb.Append(NotLoggedIn== null ? "<null>" : NotLoggedIn.ToString());
+        }
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+
+    }
+
+
+    [Serializable]
+    public partial class Login_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+      /// <summary>
+      /// Both strings are optional on the wire. A login message without them leaves the properties
+      /// null and the flags false.
+      /// </summary>
+      private string _username;
+      private string _password;
+
+      public Isset __isset;
+      [Serializable]
+      public struct Isset {
+        public bool username;
+        public bool password;
+      }
+
+      public Login_args() {
+      }
+
+      public string Username {
+        get {
+          return _username;
+        }
+        set {
+          __isset.username = true;
+          this._username = value;
+        }
+      }
+
+      public string Password {
+        get {
+          return _password;
+        }
+        set {
+          __isset.password = true;
+          this._password = value;
+        }
+      }
+
+      public void Read (Thrift.Protocol.TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop) { 
+              break;
+            }
+            switch (field.ID)
+            {
+              // Field 1 is username and field 2 is password. A value that is not a string is
+              // skipped and the property is left unset.
+              case 1:
+                if (field.Type == Thrift.Protocol.TType.String) {
+                  Username = iprot.ReadString();
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              case 2:
+                if (field.Type == Thrift.Protocol.TType.String) {
+                  Password = iprot.ReadString();
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              default: 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      public void Write(Thrift.Protocol.TProtocol oprot) {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("Login_args");
+          oprot.WriteStructBegin(struc);
+          Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+          // A null or unassigned username is left out entirely, not sent as an empty string.
+          if (Username != null && __isset.username) {
+            field.Name = "username";
+            field.Type = Thrift.Protocol.TType.String;
+            field.ID = 1;
+            oprot.WriteFieldBegin(field);
+            oprot.WriteString(Username);
+            oprot.WriteFieldEnd();
+          }
+          if (Password != null && __isset.password) {
+            field.Name = "password";
+            field.Type = Thrift.Protocol.TType.String;
+            field.ID = 2;
+            oprot.WriteFieldBegin(field);
+            oprot.WriteString(Password);
+            oprot.WriteFieldEnd();
+          }
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString() {
+        System.Text.StringBuilder __sb = new System.Text.StringBuilder("Login_args(");
+        bool __first = true;
+        if (Username != null && __isset.username) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Username: ");
+          __sb.Append(Username);
+        }
+        if (Password != null && __isset.password) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Password: ");
+          __sb.Append(Password);
+        }
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+
+    }
+
+
+    [Serializable]
+    public partial class Login_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+      /// <summary>
+      /// This has the same layout and field IDs as AnonymousLogin_result, so both login calls reply
+      /// in one format.
+      /// </summary>
+      private LoginResponse _success;
+      private InterruptingError _interruptingError;
+      private NotLoggedIn _notLoggedIn;
+
+      public Isset __isset;
+      [Serializable]
+      public struct Isset {
+        public bool success;
+        public bool interruptingError;
+        public bool notLoggedIn;
+      }
+
+      public Login_result() {
+      }
+
+      public LoginResponse Success {
+        get {
+          return _success;
+        }
+        set {
+          __isset.success = true;
+          this._success = value;
+        }
+      }
+
+      public InterruptingError InterruptingError {
+        get {
+          return _interruptingError;
+        }
+        set {
+          __isset.interruptingError = true;
+          this._interruptingError = value;
+        }
+      }
+
+      public NotLoggedIn NotLoggedIn {
+        get {
+          return _notLoggedIn;
+        }
+        set {
+          __isset.notLoggedIn = true;
+          this._notLoggedIn = value;
+        }
+      }
+
+      public void Read (Thrift.Protocol.TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop) { 
+              break;
+            }
+            switch (field.ID)
+            {
+              case 0:
+                if (field.Type == Thrift.Protocol.TType.Struct) {
+                  Success = new Users.LoginResponse();
+                  Success.Read(iprot);
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              case 1:
+                if (field.Type == Thrift.Protocol.TType.Struct) {
+                  InterruptingError = new Users.InterruptingError();
+                  InterruptingError.Read(iprot);
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              case 201:
+                if (field.Type == Thrift.Protocol.TType.Struct) {
+                  NotLoggedIn = new Users.NotLoggedIn();
+                  NotLoggedIn.Read(iprot);
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              default: 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      public void Write(Thrift.Protocol.TProtocol oprot) {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("Login_result");
+          oprot.WriteStructBegin(struc);
+          Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+
+          // The same precedence applies as in AnonymousLogin_result: Success, then
+          // InterruptingError, then NotLoggedIn, and at most one is written.
+          if (this.__isset.success) {
+            if (Success != null) {
+              field.Name = "Success";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 0;
+              oprot.WriteFieldBegin(field);
+              Success.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          } else if (this.__isset.interruptingError) {
+            if (InterruptingError != null) {
+              field.Name = "InterruptingError";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 1;
+              oprot.WriteFieldBegin(field);
+              InterruptingError.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          } else if (this.__isset.notLoggedIn) {
+            if (NotLoggedIn != null) {
+              field.Name = "NotLoggedIn";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 201;
+              oprot.WriteFieldBegin(field);
+              NotLoggedIn.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          }
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString() {
+        System.Text.StringBuilder __sb = new System.Text.StringBuilder("Login_result(");
+        bool __first = true;
+        if (Success != null && __isset.success) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Success: ");
+          __sb.Append(Success== null ? "<null>" : Success.ToString());
+        }
+        if (InterruptingError != null && __isset.interruptingError) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("InterruptingError: ");
+          __sb.Append(InterruptingError== null ? "<null>" : InterruptingError.ToString());
+        }
+        if (NotLoggedIn != null && __isset.notLoggedIn) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("NotLoggedIn: ");
+          __sb.Append(NotLoggedIn== null ? "<null>" : NotLoggedIn.ToString());
+        }
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+
+    }
+
+
+    [Serializable]
+    public partial class Logout_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+      /// <summary>
+      /// An int cannot be null, so only the flag shows whether the session ID was supplied. An
+      /// unset ID reads as 0.
+      /// </summary>
+      private int _sessionId;
+
+      public Isset __isset;
+      [Serializable]
+      public struct Isset {
+        public bool sessionId;
+      }
+
+      public Logout_args() {
+      }
+
+      public int SessionId {
+        get {
+          return _sessionId;
+        }
+        set {
+          __isset.sessionId = true;
+          this._sessionId = value;
+        }
+      }
+
+      public void Read (Thrift.Protocol.TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop) { 
+              break;
+            }
+            switch (field.ID)
+            {
+              case 1:
+                // The session ID is accepted only as a 32-bit integer. Any other type is skipped
+                // and leaves SessionId unset at 0.
+                if (field.Type == Thrift.Protocol.TType.I32) {
+                  SessionId = iprot.ReadI32();
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              default: 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      public void Write(Thrift.Protocol.TProtocol oprot) {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("Logout_args");
+          oprot.WriteStructBegin(struc);
+          Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+          // Only the flag is checked because a value type has no null. An explicitly assigned 0 is
+          // still written.
+          if (__isset.sessionId) {
+            field.Name = "sessionId";
+            field.Type = Thrift.Protocol.TType.I32;
+            field.ID = 1;
+            oprot.WriteFieldBegin(field);
+            oprot.WriteI32(SessionId);
+            oprot.WriteFieldEnd();
+          }
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString() {
+        System.Text.StringBuilder __sb = new System.Text.StringBuilder("Logout_args(");
+        bool __first = true;
+        if (__isset.sessionId) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("SessionId: ");
+          __sb.Append(SessionId);
+        }
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+
+    }
+
+
+    [Serializable]
+    public partial class Logout_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+
+      /// <summary>
+      /// Logout returns nothing and declares no errors, so its result is always an empty struct.
+      /// </summary>
+      public Logout_result() {
+      }
+
+      public void Read (Thrift.Protocol.TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop) { 
+              break;
+            }
+            switch (field.ID)
+            {
+              // With no known fields, every incoming field is skipped until the stop marker.
+              default: 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      public void Write(Thrift.Protocol.TProtocol oprot) {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("Logout_result");
+          oprot.WriteStructBegin(struc);
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString() {
+        System.Text.StringBuilder __sb = new System.Text.StringBuilder("Logout_result(");
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+
+    }
+
+
+    [Serializable]
+    public partial class GetUsers_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+      /// <summary>
+      /// The session ID follows the same rule as in Logout_args: only the flag shows presence, and
+      /// an unset value is 0.
+      /// </summary>
+      private int _sessionId;
+
+      public Isset __isset;
+      [Serializable]
+      public struct Isset {
+        public bool sessionId;
+      }
+
+      public GetUsers_args() {
+      }
+
+      public int SessionId {
+        get {
+          return _sessionId;
+        }
+        set {
+          __isset.sessionId = true;
+          this._sessionId = value;
+        }
+      }
+    }
+
+  }
+}
