@@ -2,6 +2,7 @@ namespace PELVEBEX {
 
   using System;
   using System.Collections.Generic;
+  using PELVEBEX.LaserSystem;
 
   /// <summary>
   /// A service error carrying an optional message. Like the other message-only errors in this file,

@@ -5,6 +5,7 @@ using Thrift;
 using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
+using PELVEBEX.LaserSystem;
 
 namespace PELVEBEX
 {

@@ -5,6 +5,7 @@ using System.Text;
 using System.Linq;
 using Thrift.Protocol;
 using Thrift.Transport;
+using PELVEBEX.LaserSystem;
 
 namespace PELVEBEX
 {

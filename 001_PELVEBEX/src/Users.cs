@@ -646,7 +646,7 @@ namespace PELVEBEX {
         /// No return value slot, so only the two errors appear: InterruptingError at ID 1 and
         /// NotLoggedIn at ID 201.
         /// </summary>
-        private InterruptingError _interruptingError;
+        private PELVEBEX.LaserSystem.InterruptingError _interruptingError;
         private NotLoggedIn _notLoggedIn;
 
         public Isset __isset;
@@ -656,7 +656,7 @@ namespace PELVEBEX {
           public bool notLoggedIn;
         }
 
-        public InterruptingError InterruptingError {
+        public PELVEBEX.LaserSystem.InterruptingError InterruptingError {
           get {
             return _interruptingError;
           }
@@ -699,7 +699,7 @@ namespace PELVEBEX {
                 // the server's.
                 case 1:
                   if (field.Type == TType.Struct) {
-                    InterruptingError = new InterruptingError();
+                    InterruptingError = new PELVEBEX.LaserSystem.InterruptingError();
                     InterruptingError.Read(iprot);
                   } else { 
                     TProtocolUtil.Skip(iprot, field.Type);

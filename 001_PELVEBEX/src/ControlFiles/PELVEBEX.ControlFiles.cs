@@ -34,7 +34,7 @@ namespace PELVEBEX.ControlFiles
             int _returnValue = await this.iface_.ComputeMinimumJobDurationSecondsAsync(args.SessionId, args.LayerId, args.Machine);
             _result2.Success = _returnValue;
           }
-          catch (PELVEBEX_Basics.InterruptingError ex)
+          catch (PELVEBEX.LaserSystem.InterruptingError ex)
           {
             result.InterruptingError = ex;
           }
@@ -42,7 +42,7 @@ namespace PELVEBEX.ControlFiles
           {
             result.NotLoggedIn = ex1;
           }
-          catch (PELVEBEX_Basics.ItemDoesNotExist ex2)
+          catch (PELVEBEX.ControlFiles.ItemDoesNotExist ex2)
           {
             // A missing item is reported to the client through the LayerDoesNotExist field of this
             // call's result.
@@ -92,7 +92,7 @@ namespace PELVEBEX.ControlFiles
             int _returnValue = await this.iface_.EstimateJobDurationSecondsAsync(args.SessionId, args.LayerId, args.TimeStepSizeFactor, args.Machine);
             _result2.Success = _returnValue;
           }
-          catch (PELVEBEX_Basics.InterruptingError ex)
+          catch (PELVEBEX.LaserSystem.InterruptingError ex)
           {
             result.InterruptingError = ex;
           }
@@ -100,7 +100,7 @@ namespace PELVEBEX.ControlFiles
           {
             result.NotLoggedIn = ex1;
           }
-          catch (PELVEBEX_Basics.ItemDoesNotExist ex2)
+          catch (PELVEBEX.ControlFiles.ItemDoesNotExist ex2)
           {
             result.LayerDoesNotExist = ex2;
           }
@@ -170,7 +170,7 @@ namespace PELVEBEX.ControlFiles
             PELVEBEX.ControlFiles.ClientSyncInfo _returnValue = await this.iface_.WaitForClientSyncChangeAsync(args.SessionId, args.UniqueId);
             _result2.Success = _returnValue;
           }
-          catch (PELVEBEX_Basics.InterruptingError ex)
+          catch (PELVEBEX.LaserSystem.InterruptingError ex)
           {
             result.InterruptingError = ex;
           }
@@ -211,7 +211,7 @@ namespace PELVEBEX.ControlFiles
             // no fields set, and on a declared error it goes out with just that field set.
             await this.iface_.PublishSelectedLayerAsync(args.SessionId, args.LayerId);
           }
-          catch (PELVEBEX_Basics.InterruptingError ex)
+          catch (PELVEBEX.LaserSystem.InterruptingError ex)
           {
             result.InterruptingError = ex;
           }
@@ -219,7 +219,7 @@ namespace PELVEBEX.ControlFiles
           {
             result.NotLoggedIn = ex1;
           }
-          catch (PELVEBEX_Basics.ItemDoesNotExist ex2)
+          catch (PELVEBEX.ControlFiles.ItemDoesNotExist ex2)
           {
             result.LayerDoesNotExist = ex2;
           }
@@ -452,11 +452,11 @@ namespace PELVEBEX.ControlFiles
             // to the InternalError path below.
             result.Success = this.iface_.WaitForLayerDataChange(args.SessionId, args.LayerId, args.UniqueId);
           }
-          catch (PELVEBEX_Basics.InterruptingError ex)
+          catch (PELVEBEX.LaserSystem.InterruptingError ex)
           {
             result.InterruptingError = ex;
           }
-          catch (PELVEBEX_Basics.ItemDoesNotExist ex2)
+          catch (PELVEBEX.ControlFiles.ItemDoesNotExist ex2)
           {
             // A missing item is reported through the LayerDoesNotExist field of this call's
             // result.
@@ -498,11 +498,11 @@ namespace PELVEBEX.ControlFiles
             // A missing item is stored in the LayerOrControlFileDoesNotExist field for this call.
             result.Success = this.iface_.GetPreviewSvg(args.SessionId, args.ImageUrl);
           }
-          catch (PELVEBEX_Basics.InterruptingError ex)
+          catch (PELVEBEX.LaserSystem.InterruptingError ex)
           {
             result.InterruptingError = ex;
           }
-          catch (PELVEBEX_Basics.ItemDoesNotExist ex2)
+          catch (PELVEBEX.ControlFiles.ItemDoesNotExist ex2)
           {
             result.LayerOrControlFileDoesNotExist = ex2;
           }
@@ -538,11 +538,11 @@ namespace PELVEBEX.ControlFiles
             // Delete returns nothing. On success the result is written empty.
             this.iface_.Delete(args.SessionId, args.ControlFileId);
           }
-          catch (PELVEBEX_Basics.InterruptingError ex)
+          catch (PELVEBEX.LaserSystem.InterruptingError ex)
           {
             result.InterruptingError = ex;
           }
-          catch (PELVEBEX_Basics.ItemDoesNotExist ex2)
+          catch (PELVEBEX.ControlFiles.ItemDoesNotExist ex2)
           {
             // A missing item is reported through ControlFileDoesNotExist.
             result.ControlFileDoesNotExist = ex2;
@@ -610,7 +610,7 @@ namespace PELVEBEX.ControlFiles
             // creating control files comes back as InternalError.
             result.Success = this.iface_.CreateControlFilesFromDesignFile(args.SessionId, args.DesignFileContent, args.ControlFileSettings, args.Options, args.FieldWidthInches, args.FieldHeightInches);
           }
-          catch (PELVEBEX_Basics.InterruptingError ex)
+          catch (PELVEBEX.LaserSystem.InterruptingError ex)
           {
             result.InterruptingError = ex;
           }
@@ -647,7 +647,7 @@ namespace PELVEBEX.ControlFiles
             // Everything else is reported as InternalError.
             result.Success = this.iface_.CreateControlFilesFromArchive(args.SessionId, args.ZippedControlFiles, args.FieldWidthInches, args.FieldHeightInches);
           }
-          catch (PELVEBEX_Basics.InterruptingError ex)
+          catch (PELVEBEX.LaserSystem.InterruptingError ex)
           {
             result.InterruptingError = ex;
           }
@@ -684,7 +684,7 @@ namespace PELVEBEX.ControlFiles
             // written empty.
             this.iface_.SetPermanent(args.SessionId, args.ControlFileId, args.IsPermanent);
           }
-          catch (PELVEBEX_Basics.ItemDoesNotExist ex)
+          catch (PELVEBEX.ControlFiles.ItemDoesNotExist ex)
           {
             result.ControlFileDoesNotExist = ex;
           }
@@ -751,7 +751,7 @@ namespace PELVEBEX.ControlFiles
             // and fills ControlFileDoesNotExist instead.
             result.Success = this.iface_.GetControlFileSettings(args.SessionId, args.ControlFileId);
           }
-          catch (PELVEBEX_Basics.ItemDoesNotExist ex)
+          catch (PELVEBEX.ControlFiles.ItemDoesNotExist ex)
           {
             result.ControlFileDoesNotExist = ex;
           }

@@ -34,7 +34,7 @@ namespace PELVEBEX.LaserSystem
             // the absence of error fields signals success.
             iface_.SetY1Y2HomingOffset(args.SessionId, args.OffsetInches);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             // At most one error field is ever set, because the operation throws at most once and
             // each catch assigns a single field.
@@ -44,7 +44,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -94,7 +94,7 @@ namespace PELVEBEX.LaserSystem
             // declared error Success stays unset and the matching error field carries the outcome.
             result.Success = iface_.GetRotaryHomingOffsetSteps(args.SessionId);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -102,7 +102,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -141,7 +141,7 @@ namespace PELVEBEX.LaserSystem
           {
             iface_.SetRotaryHomingOffsetSteps(args.SessionId, args.OffsetSteps);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -149,7 +149,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -188,7 +188,7 @@ namespace PELVEBEX.LaserSystem
           {
             iface_.ResetCarriageOffsetInchesForCurrentlyInstalledPowerDensityOptics(args.SessionId);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -196,7 +196,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -235,7 +235,7 @@ namespace PELVEBEX.LaserSystem
           {
             iface_.SetCarriageOffsetInchesForCurrentlyInstalledPowerDensityOptics(args.SessionId, args.CarriageOffsetInches);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -243,7 +243,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -280,7 +280,7 @@ namespace PELVEBEX.LaserSystem
             // operation to reject.
             result.Success = iface_.GetMotorCurrent(args.SessionId, args.Axis);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -288,7 +288,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -325,7 +325,7 @@ namespace PELVEBEX.LaserSystem
             // it falls to the outer catch and the client sees only an internal error.
             result.Success = iface_.GetDefaultAlignmentConfiguration(args.SessionId);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -366,7 +366,7 @@ namespace PELVEBEX.LaserSystem
             // and surface as an internal error.
             result.Success = iface_.GetDefaultAlignmentPositions(args.SessionId, args.Fixture);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -407,7 +407,7 @@ namespace PELVEBEX.LaserSystem
             // checks on how long or how strongly the laser fires happen inside the operation.
             result.Success = iface_.FireLaserForAlignment(args.SessionId, args.Port, args.DurationSeconds, args.PowerFraction);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -415,7 +415,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -452,7 +452,7 @@ namespace PELVEBEX.LaserSystem
             // seqid, so replies are never merged or reused.
             result.Success = iface_.GetPeriodicStatus(args.SessionId);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -460,7 +460,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -497,7 +497,7 @@ namespace PELVEBEX.LaserSystem
             // as the result.
             result.Success = iface_.DiagnosticCommandResponse(args.SessionId, args.DiagnosticCommand);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -505,7 +505,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -542,7 +542,7 @@ namespace PELVEBEX.LaserSystem
             // flushed in one message.
             result.Success = iface_.GetCameraImage(args.SessionId, args.CameraType);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -550,7 +550,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -587,7 +587,7 @@ namespace PELVEBEX.LaserSystem
             // client sent them; this layer neither orders nor checks them.
             result.Success = iface_.StartCameraImagesOfArea(args.SessionId, args.CameraType, args.X1Inches, args.X2Inches, args.Y1Inches, args.Y2Inches);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -595,7 +595,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -632,7 +632,7 @@ namespace PELVEBEX.LaserSystem
             // empty.
             result.Success = iface_.StartCameraImagesOfCenters(args.SessionId, args.CameraType, args.Centers);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -640,7 +640,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -713,7 +713,7 @@ namespace PELVEBEX.LaserSystem
             // Clearing calibration applies to the given camera type only.
             iface_.ClearCameraCalibration(args.SessionId, args.CameraType);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -721,7 +721,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -757,7 +757,7 @@ namespace PELVEBEX.LaserSystem
             // Calibration position is forwarded unchanged to the marking operation.
             iface_.MarkLaserToCameraOffsetCalibrationPattern(args.SessionId, args.CalibrationPosition);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -765,7 +765,7 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }
@@ -803,7 +803,7 @@ namespace PELVEBEX.LaserSystem
             // still reported under its own field and not as a generic machine problem.
             iface_.DetermineLaserToCarriageCameraOffset(args.SessionId, args.CalibrationPosition);
           }
-          catch (LaserSystem.InterruptingError interruption)
+          catch (PELVEBEX.LaserSystem.InterruptingError interruption)
           {
             result.InterruptingError = interruption;
           }
@@ -811,11 +811,11 @@ namespace PELVEBEX.LaserSystem
           {
             result.NotLoggedIn = notLoggedIn;
           }
-          catch (LaserSystem.CameraImageReadFailed imageReadFailed)
+          catch (PELVEBEX.LaserSystem.CameraImageReadFailed imageReadFailed)
           {
             result.CameraImageReadFailed = imageReadFailed;
           }
-          catch (LaserSystem.UnrecoverableMachineProblems problem)
+          catch (PELVEBEX.LaserSystem.UnrecoverableMachineProblems problem)
           {
             result.MachineProblems = problem;
           }

@@ -544,7 +544,7 @@ namespace PELVEBEX.LaserSystem
       /// The axis enum value is written as given. A value outside the enum's members is not
       /// rejected here.
       /// </summary>
-      public System.IAsyncResult Begin_GetMotorCurrent(System.AsyncCallback callback, object state, int sessionId, LaserSystem.Axis axis)
+      public System.IAsyncResult Begin_GetMotorCurrent(System.AsyncCallback callback, object state, int sessionId, PELVEBEX.LaserSystem.Axis axis)
       {
         return send_GetMotorCurrent(callback, state, sessionId, axis);
       }
@@ -559,13 +559,13 @@ namespace PELVEBEX.LaserSystem
       {
         return await System.Threading.Tasks.Task.Run(() => this.GetMotorCurrent(sessionId, axis));
       }
-      public double GetMotorCurrent(int sessionId, LaserSystem.Axis axis)
+      public double GetMotorCurrent(int sessionId, PELVEBEX.LaserSystem.Axis axis)
       {
         System.IAsyncResult asyncResult = Begin_GetMotorCurrent(null, null, sessionId, axis);
         return End_GetMotorCurrent(asyncResult);
       }
 
-      public System.IAsyncResult send_GetMotorCurrent(System.AsyncCallback callback, object state, int sessionId, LaserSystem.Axis axis)
+      public System.IAsyncResult send_GetMotorCurrent(System.AsyncCallback callback, object state, int sessionId, PELVEBEX.LaserSystem.Axis axis)
       {
         oprot_.WriteMessageBegin(new Thrift.Protocol.TMessage("GetMotorCurrent", Thrift.Protocol.TMessageType.Call, seqid_));
         var args = new LaserSystem.GetMotorCurrent_args();
@@ -610,7 +610,7 @@ namespace PELVEBEX.LaserSystem
         return send_GetDefaultAlignmentConfiguration(callback, state, sessionId);
       }
 
-      public LaserSystem.AlignmentConfiguration End_GetDefaultAlignmentConfiguration(System.IAsyncResult asyncResult)
+      public PELVEBEX.LaserSystem.AlignmentConfiguration End_GetDefaultAlignmentConfiguration(System.IAsyncResult asyncResult)
       {
         oprot_.Transport.EndFlush(asyncResult);
         return recv_GetDefaultAlignmentConfiguration();
@@ -620,7 +620,7 @@ namespace PELVEBEX.LaserSystem
       {
         return await System.Threading.Tasks.Task.Run(() => this.GetDefaultAlignmentConfiguration(sessionId));
       }
-      public LaserSystem.AlignmentConfiguration GetDefaultAlignmentConfiguration(int sessionId)
+      public PELVEBEX.LaserSystem.AlignmentConfiguration GetDefaultAlignmentConfiguration(int sessionId)
       {
         System.IAsyncResult asyncResult = Begin_GetDefaultAlignmentConfiguration(null, null, sessionId);
         return End_GetDefaultAlignmentConfiguration(asyncResult);
@@ -639,7 +639,7 @@ namespace PELVEBEX.LaserSystem
       /// Like the other default-configuration queries, this has no machine-problems case. Only
       /// interrupting error and not logged in are raised, otherwise MissingResult.
       /// </summary>
-      public LaserSystem.AlignmentConfiguration recv_GetDefaultAlignmentConfiguration()
+      public PELVEBEX.LaserSystem.AlignmentConfiguration recv_GetDefaultAlignmentConfiguration()
       {
         Thrift.Protocol.TMessage msg = iprot_.ReadMessageBegin();
         if (msg.Type == Thrift.Protocol.TMessageType.Exception) {
@@ -662,7 +662,7 @@ namespace PELVEBEX.LaserSystem
         throw new Thrift.TApplicationException(Thrift.TApplicationException.ExceptionType.MissingResult, "GetDefaultAlignmentConfiguration failed: unknown result");
       }
 
-      public System.IAsyncResult Begin_GetDefaultAlignmentPositions(System.AsyncCallback callback, object state, int sessionId, LaserSystem.Fixture fixture)
+      public System.IAsyncResult Begin_GetDefaultAlignmentPositions(System.AsyncCallback callback, object state, int sessionId, PELVEBEX.Fixture fixture)
       {
         return send_GetDefaultAlignmentPositions(callback, state, sessionId, fixture);
       }
@@ -677,13 +677,13 @@ namespace PELVEBEX.LaserSystem
       {
         return await System.Threading.Tasks.Task.Run(() => this.GetDefaultAlignmentPositions(sessionId, fixture));
       }
-      public List<Position2D> GetDefaultAlignmentPositions(int sessionId, LaserSystem.Fixture fixture)
+      public List<Position2D> GetDefaultAlignmentPositions(int sessionId, PELVEBEX.Fixture fixture)
       {
         System.IAsyncResult asyncResult = Begin_GetDefaultAlignmentPositions(null, null, sessionId, fixture);
         return End_GetDefaultAlignmentPositions(asyncResult);
       }
 
-      public System.IAsyncResult send_GetDefaultAlignmentPositions(System.AsyncCallback callback, object state, int sessionId, LaserSystem.Fixture fixture)
+      public System.IAsyncResult send_GetDefaultAlignmentPositions(System.AsyncCallback callback, object state, int sessionId, PELVEBEX.Fixture fixture)
       {
         oprot_.WriteMessageBegin(new Thrift.Protocol.TMessage("GetDefaultAlignmentPositions", Thrift.Protocol.TMessageType.Call, seqid_));
         var args = new LaserSystem.GetDefaultAlignmentPositions_args();
@@ -724,7 +724,7 @@ namespace PELVEBEX.LaserSystem
       /// Port, duration in seconds and power fraction are forwarded to the send step unchanged.
       /// Nothing here bounds the duration or the fraction.
       /// </summary>
-      public System.IAsyncResult Begin_FireLaserForAlignment(System.AsyncCallback callback, object state, int sessionId, LaserSystem.LaserPort Port, double DurationSeconds, double PowerFraction)
+      public System.IAsyncResult Begin_FireLaserForAlignment(System.AsyncCallback callback, object state, int sessionId, PELVEBEX.LaserSystem.LaserPort Port, double DurationSeconds, double PowerFraction)
       {
         return send_FireLaserForAlignment(callback, state, sessionId, Port, DurationSeconds, PowerFraction);
       }
@@ -747,7 +747,7 @@ namespace PELVEBEX.LaserSystem
       /// The blocking form waits for the full reply, so the caller stays blocked for as long as the
       /// server takes to answer the firing request.
       /// </summary>
-      public int FireLaserForAlignment(int sessionId, LaserSystem.LaserPort Port, double DurationSeconds, double PowerFraction)
+      public int FireLaserForAlignment(int sessionId, PELVEBEX.LaserSystem.LaserPort Port, double DurationSeconds, double PowerFraction)
       {
         System.IAsyncResult asyncResult = Begin_FireLaserForAlignment(null, null, sessionId, Port, DurationSeconds, PowerFraction);
         return End_FireLaserForAlignment(asyncResult);

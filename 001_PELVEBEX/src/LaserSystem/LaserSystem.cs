@@ -786,7 +786,7 @@ namespace PELVEBEX.LaserSystem {
       /// End returns the value produced by recv, so a call that fails throws from here instead of
       /// returning a result.
       /// </summary>
-      public PELVEBEX.LaserSystem.SelectedMachine End_GetReferenceMachine(System.IAsyncResult asyncResult)
+      public PELVEBEX.SelectedMachine End_GetReferenceMachine(System.IAsyncResult asyncResult)
       {
         oprot_.Transport.EndFlush(asyncResult);
         return recv_GetReferenceMachine();
@@ -796,12 +796,12 @@ namespace PELVEBEX.LaserSystem {
       /// The awaited task yields the SelectedMachine from the blocking call. Any error thrown while
       /// reading the reply is rethrown when the task is awaited.
       /// </summary>
-      public async System.Threading.Tasks.Task<PELVEBEX.LaserSystem.SelectedMachine> GetReferenceMachineAsync(int sessionId)
+      public async System.Threading.Tasks.Task<PELVEBEX.SelectedMachine> GetReferenceMachineAsync(int sessionId)
       {
         return await System.Threading.Tasks.Task.Run(() => { return GetReferenceMachine(sessionId);});
       }
 
-      public PELVEBEX.LaserSystem.SelectedMachine GetReferenceMachine(int sessionId)
+      public PELVEBEX.SelectedMachine GetReferenceMachine(int sessionId)
       {
         var asyncResult = Begin_GetReferenceMachine(null, null, sessionId);
         return End_GetReferenceMachine(asyncResult);
@@ -821,7 +821,7 @@ namespace PELVEBEX.LaserSystem {
       /// Unlike the commands above, this query declares only interruptingError. A notLoggedIn or
       /// machineProblems condition cannot be reported through this result.
       /// </summary>
-      public PELVEBEX.LaserSystem.SelectedMachine recv_GetReferenceMachine()
+      public PELVEBEX.SelectedMachine recv_GetReferenceMachine()
       {
         Thrift.Protocol.TMessage msg = iprot_.ReadMessageBegin();
         if (msg.Type == Thrift.Protocol.TMessageType.Exception) {

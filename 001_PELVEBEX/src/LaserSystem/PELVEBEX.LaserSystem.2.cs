@@ -2,12 +2,9 @@
 #nullable enable
 
 using System;
-using PELVEBEX.Helpers;
-using PELVEBEX.Shared;
 using System.Collections.Generic;
 using Thrift.Collections;
 using PELVEBEX.Automation;
-using PELVEBEX.FileThings;
 
 namespace PELVEBEX.LaserSystem
 {

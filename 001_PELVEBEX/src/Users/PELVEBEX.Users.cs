@@ -29,9 +29,9 @@ namespace PELVEBEX.Users {
           // a normal Reply, and any other exception falls through to the outer handlers.
           try {
             iface_.ChangeSettings(args.SessionId, args.Settings);
-          } catch (Users.InterruptingError InterruptingError) {
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
             result.InterruptingError = InterruptingError;
-          } catch (Users.NotLoggedIn NotLoggedIn) {
+          } catch (PELVEBEX.Users.NotLoggedIn NotLoggedIn) {
             result.NotLoggedIn = NotLoggedIn;
           }
           // The reply carries the request's seqid so the caller can match it to its call.
@@ -68,7 +68,7 @@ namespace PELVEBEX.Users {
             // Success is assigned only when the service returns. If InterruptingError is thrown,
             // only that field is set.
             result.Success = iface_.GetResetRequestCode();
-          } catch (Users.InterruptingError InterruptingError) {
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
             result.InterruptingError = InterruptingError;
           }
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetResetRequestCode", Thrift.Protocol.TMessageType.Reply, seqid)); 
@@ -98,7 +98,7 @@ namespace PELVEBEX.Users {
         try {
           try {
             iface_.ApplyResetCode(args.ResetCode);
-          } catch (Users.InterruptingError InterruptingError) {
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
             result.InterruptingError = InterruptingError;
           }
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("ApplyResetCode", Thrift.Protocol.TMessageType.Reply, seqid)); 
@@ -128,7 +128,7 @@ namespace PELVEBEX.Users {
         try {
           try {
             result.Success = iface_.GetOptions(args.SessionId);
-          } catch (Users.NotLoggedIn NotLoggedIn) {
+          } catch (PELVEBEX.Users.NotLoggedIn NotLoggedIn) {
             result.NotLoggedIn = NotLoggedIn;
           }
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetOptions", Thrift.Protocol.TMessageType.Reply, seqid)); 
@@ -158,9 +158,9 @@ namespace PELVEBEX.Users {
         try {
           try {
             iface_.SetOptions(args.SessionId, args.Options);
-          } catch (Users.InterruptingError InterruptingError) {
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
             result.InterruptingError = InterruptingError;
-          } catch (Users.NotLoggedIn NotLoggedIn) {
+          } catch (PELVEBEX.Users.NotLoggedIn NotLoggedIn) {
             result.NotLoggedIn = NotLoggedIn;
           }
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("SetOptions", Thrift.Protocol.TMessageType.Reply, seqid)); 
@@ -195,7 +195,7 @@ namespace PELVEBEX.Users {
         public bool apiVersion;
       }
 
-      public Users.ApiVersion ApiVersion {
+      public PELVEBEX.ApiVersion ApiVersion {
         get {
           return _apiVersion;
         }
@@ -235,7 +235,7 @@ namespace PELVEBEX.Users {
               // any other type is skipped rather than rejected.
               case 1:
                 if (field.Type == Thrift.Protocol.TType.Struct) {
-                  ApiVersion = new Users.ApiVersion();
+                  ApiVersion = new PELVEBEX.ApiVersion();
                   ApiVersion.Read(iprot);
                 } else { 
                   Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
@@ -316,7 +316,7 @@ namespace PELVEBEX.Users {
         public bool clientApiVersionDoesNotMatchServer;
       }
 
-      public Users.ClientApiVersionDoesNotMatchServer ClientApiVersionDoesNotMatchServer {
+      public PELVEBEX.ClientApiVersionDoesNotMatchServer ClientApiVersionDoesNotMatchServer {
         get {
           return _clientApiVersionDoesNotMatchServer;
         }
@@ -348,7 +348,7 @@ namespace PELVEBEX.Users {
               // the two sides from recognising the error.
               case 107:
                 if (field.Type == Thrift.Protocol.TType.Struct) {
-                  ClientApiVersionDoesNotMatchServer = new Users.ClientApiVersionDoesNotMatchServer();
+                  ClientApiVersionDoesNotMatchServer = new PELVEBEX.ClientApiVersionDoesNotMatchServer();
                   ClientApiVersionDoesNotMatchServer.Read(iprot);
                 } else { 
                   Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
@@ -475,7 +475,7 @@ namespace PELVEBEX.Users {
     [Serializable]
     public partial class AnonymousLogin_result : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
       private LoginResponse _success;
-      private InterruptingError _interruptingError;
+      private PELVEBEX.LaserSystem.InterruptingError _interruptingError;
       private NotLoggedIn _notLoggedIn;
 
       /// <summary>
@@ -503,7 +503,7 @@ namespace PELVEBEX.Users {
         }
       }
 
-      public InterruptingError InterruptingError {
+      public PELVEBEX.LaserSystem.InterruptingError InterruptingError {
         get {
           return _interruptingError;
         }
@@ -542,7 +542,7 @@ namespace PELVEBEX.Users {
               // carries NotLoggedIn. These IDs are shared with the client.
               case 0:
                 if (field.Type == Thrift.Protocol.TType.Struct) {
-                  Success = new Users.LoginResponse();
+                  Success = new PELVEBEX.Users.LoginResponse();
                   Success.Read(iprot);
                 } else { 
                   Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
@@ -550,7 +550,7 @@ namespace PELVEBEX.Users {
                 break;
               case 1:
                 if (field.Type == Thrift.Protocol.TType.Struct) {
-                  InterruptingError = new Users.InterruptingError();
+                  InterruptingError = new PELVEBEX.LaserSystem.InterruptingError();
                   InterruptingError.Read(iprot);
                 } else { 
                   Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
@@ -558,7 +558,7 @@ namespace PELVEBEX.Users {
                 break;
               case 201:
                 if (field.Type == Thrift.Protocol.TType.Struct) {
-                  NotLoggedIn = new Users.NotLoggedIn();
+                  NotLoggedIn = new PELVEBEX.Users.NotLoggedIn();
                   NotLoggedIn.Read(iprot);
                 } else { 
                   Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
@@ -807,7 +807,7 @@ namespace PELVEBEX.Users {
       /// in one format.
       /// </summary>
       private LoginResponse _success;
-      private InterruptingError _interruptingError;
+      private PELVEBEX.LaserSystem.InterruptingError _interruptingError;
       private NotLoggedIn _notLoggedIn;
 
       public Isset __isset;
@@ -831,7 +831,7 @@ namespace PELVEBEX.Users {
         }
       }
 
-      public InterruptingError InterruptingError {
+      public PELVEBEX.LaserSystem.InterruptingError InterruptingError {
         get {
           return _interruptingError;
         }
@@ -868,7 +868,7 @@ namespace PELVEBEX.Users {
             {
               case 0:
                 if (field.Type == Thrift.Protocol.TType.Struct) {
-                  Success = new Users.LoginResponse();
+                  Success = new PELVEBEX.Users.LoginResponse();
                   Success.Read(iprot);
                 } else { 
                   Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
@@ -876,7 +876,7 @@ namespace PELVEBEX.Users {
                 break;
               case 1:
                 if (field.Type == Thrift.Protocol.TType.Struct) {
-                  InterruptingError = new Users.InterruptingError();
+                  InterruptingError = new PELVEBEX.LaserSystem.InterruptingError();
                   InterruptingError.Read(iprot);
                 } else { 
                   Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
@@ -884,7 +884,7 @@ namespace PELVEBEX.Users {
                 break;
               case 201:
                 if (field.Type == Thrift.Protocol.TType.Struct) {
-                  NotLoggedIn = new Users.NotLoggedIn();
+                  NotLoggedIn = new PELVEBEX.Users.NotLoggedIn();
                   NotLoggedIn.Read(iprot);
                 } else { 
                   Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);

@@ -1,0 +1,6 @@
+namespace PELVEBEX.LaserSystem
+{
+  internal enum CalibrationPosition
+  {
+  }
+}

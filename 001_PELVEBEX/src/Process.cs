@@ -1,0 +1,6 @@
+namespace PELVEBEX
+{
+  internal enum Process
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace PELVEBEX.Users
+{
+  internal enum Privilege
+  {
+  }
+}
