@@ -205,6 +205,9 @@ namespace PELVEBEX {
 
       public partial class ApplyResetCode_result : TBase {
 
+        private PELVEBEX.LaserSystem.InterruptingError _interruptingError;
+
+        public Isset __isset;
         /// <summary>
         /// Marks whether InterruptingError was assigned; ToString prints it only when this flag is
         /// set and the value is non-null.
@@ -212,6 +215,84 @@ namespace PELVEBEX {
         [Serializable]
         public struct Isset {
           public bool interruptingError;
+        }
+
+        public PELVEBEX.LaserSystem.InterruptingError InterruptingError {
+          get {
+            return _interruptingError;
+          }
+          set {
+            __isset.interruptingError = true;
+            this._interruptingError = value;
+          }
+        }
+
+
+        public ApplyResetCode_result() {
+        }
+
+        public void Read (TProtocol iprot)
+        {
+          iprot.IncrementRecursionDepth();
+          try
+          {
+            TField field;
+            iprot.ReadStructBegin();
+            while (true)
+            {
+              field = iprot.ReadFieldBegin();
+              if (field.Type == TType.Stop) { 
+                break;
+              }
+              switch (field.ID)
+              {
+                case 1:
+                  if (field.Type == TType.Struct) {
+                    InterruptingError = new PELVEBEX.LaserSystem.InterruptingError();
+                    InterruptingError.Read(iprot);
+                  } else { 
+                    TProtocolUtil.Skip(iprot, field.Type);
+                  }
+                  break;
+                default: 
+                  TProtocolUtil.Skip(iprot, field.Type);
+                  break;
+              }
+              iprot.ReadFieldEnd();
+            }
+            iprot.ReadStructEnd();
+          }
+          finally
+          {
+            iprot.DecrementRecursionDepth();
+          }
+        }
+
+        public void Write(TProtocol oprot) {
+          oprot.IncrementRecursionDepth();
+          try
+          {
+            TStruct struc = new TStruct("ApplyResetCode_result");
+            oprot.WriteStructBegin(struc);
+            TField field = new TField();
+
+            if (this.__isset.interruptingError) {
+              if (InterruptingError != null) {
+                field.Name = "InterruptingError";
+                field.Type = TType.Struct;
+                field.ID = 1;
+                oprot.WriteFieldBegin(field);
+                InterruptingError.Write(oprot);
+                oprot.WriteFieldEnd();
+              }
+            }
+            oprot.WriteFieldStop();
+            oprot.WriteStructEnd();
+          }
+          finally
+          {
+            oprot.DecrementRecursionDepth();
+          }
         }
 
         public override string ToString() {

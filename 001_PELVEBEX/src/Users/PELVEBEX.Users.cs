@@ -12,6 +12,58 @@ namespace PELVEBEX.Users {
       /// Service implementation that every handler forwards the decoded arguments to.
       /// </summary>
       private Users.ISync iface_;
+      protected System.Collections.Generic.Dictionary<string, ProcessFunction> processMap_ = new System.Collections.Generic.Dictionary<string, ProcessFunction>();
+
+      public Processor(Users.ISync iface)
+      {
+        this.iface_ = iface;
+        this.processMap_["ValidateApiVersion"] = this.ValidateApiVersion_Process;
+        this.processMap_["AnonymousLogin"] = this.AnonymousLogin_Process;
+        this.processMap_["Login"] = this.Login_Process;
+        this.processMap_["Logout"] = this.Logout_Process;
+        this.processMap_["GetUsers"] = this.GetUsers_Process;
+        this.processMap_["DefineUser"] = this.DefineUser_Process;
+        this.processMap_["DeleteUser"] = this.DeleteUser_Process;
+        this.processMap_["SetPassword"] = this.SetPassword_Process;
+        this.processMap_["SetPrivileges"] = this.SetPrivileges_Process;
+        this.processMap_["ContinueSession"] = this.ContinueSession_Process;
+        this.processMap_["Authorize"] = this.Authorize_Process;
+        this.processMap_["GetOwnUserName"] = this.GetOwnUserName_Process;
+        this.processMap_["WaitForAnySessionsChange"] = this.WaitForAnySessionsChange_Process;
+        this.processMap_["GetSettings"] = this.GetSettings_Process;
+        this.processMap_["ChangeSettings"] = this.ChangeSettings_Process;
+        this.processMap_["GetResetRequestCode"] = this.GetResetRequestCode_Process;
+        this.processMap_["ApplyResetCode"] = this.ApplyResetCode_Process;
+        this.processMap_["GetOptions"] = this.GetOptions_Process;
+        this.processMap_["SetOptions"] = this.SetOptions_Process;
+      }
+
+      public bool Process(Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot)
+      {
+        try
+        {
+          Thrift.Protocol.TMessage msg = iprot.ReadMessageBegin();
+          ProcessFunction fn;
+          this.processMap_.TryGetValue(msg.Name, out fn);
+          if (fn == null) {
+            Thrift.Protocol.TProtocolUtil.Skip(iprot, Thrift.Protocol.TType.Struct);
+            iprot.ReadMessageEnd();
+            Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.UnknownMethod, "Invalid method name: '" + msg.Name + "'");
+            oprot.WriteMessageBegin(new Thrift.Protocol.TMessage(msg.Name, Thrift.Protocol.TMessageType.Exception, msg.SeqID));
+            x.Write(oprot);
+            oprot.WriteMessageEnd();
+            oprot.Transport.Flush();
+            return true;
+          }
+          fn(msg.SeqID, iprot, oprot);
+        }
+        catch (System.IO.IOException)
+        {
+          return false;
+        }
+        return true;
+      }
+
       /// <summary>
       /// Handles one ChangeSettings call. The arguments and the message end are read before the
       /// service runs, so the input stream sits at the start of the next message even when the call
@@ -172,6 +224,382 @@ namespace PELVEBEX.Users {
           System.Console.Error.WriteLine(ex.ToString());
           Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("SetOptions", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void ValidateApiVersion_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.ValidateApiVersion_args args = new Users.ValidateApiVersion_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.ValidateApiVersion_result result = new Users.ValidateApiVersion_result();
+        try {
+          try {
+            iface_.ValidateApiVersion(args.ApiVersion);
+          } catch (ClientApiVersionDoesNotMatchServer ClientApiVersionDoesNotMatchServer) {
+            result.ClientApiVersionDoesNotMatchServer = ClientApiVersionDoesNotMatchServer;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("ValidateApiVersion", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("ValidateApiVersion", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void AnonymousLogin_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.AnonymousLogin_args args = new Users.AnonymousLogin_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.AnonymousLogin_result result = new Users.AnonymousLogin_result();
+        try {
+          try {
+            result.Success = iface_.AnonymousLogin();
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          } catch (NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("AnonymousLogin", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("AnonymousLogin", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void Login_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.Login_args args = new Users.Login_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.Login_result result = new Users.Login_result();
+        try {
+          try {
+            result.Success = iface_.Login(args.Username, args.Password);
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          } catch (NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("Login", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("Login", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void Logout_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.Logout_args args = new Users.Logout_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.Logout_result result = new Users.Logout_result();
+        try {
+          iface_.Logout(args.SessionId);
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("Logout", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("Logout", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void GetUsers_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.GetUsers_args args = new Users.GetUsers_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.GetUsers_result result = new Users.GetUsers_result();
+        try {
+          try {
+            result.Success = iface_.GetUsers(args.SessionId);
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          } catch (NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetUsers", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetUsers", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void DefineUser_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.DefineUser_args args = new Users.DefineUser_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.DefineUser_result result = new Users.DefineUser_result();
+        try {
+          try {
+            iface_.DefineUser(args.SessionId, args.Username, args.Password, args.Privileges);
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          } catch (NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("DefineUser", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("DefineUser", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void DeleteUser_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.DeleteUser_args args = new Users.DeleteUser_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.DeleteUser_result result = new Users.DeleteUser_result();
+        try {
+          try {
+            iface_.DeleteUser(args.SessionId, args.Username);
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          } catch (NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("DeleteUser", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("DeleteUser", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void SetPassword_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.SetPassword_args args = new Users.SetPassword_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.SetPassword_result result = new Users.SetPassword_result();
+        try {
+          try {
+            iface_.SetPassword(args.SessionId, args.Username, args.Password);
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          } catch (NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("SetPassword", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("SetPassword", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void SetPrivileges_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.SetPrivileges_args args = new Users.SetPrivileges_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.SetPrivileges_result result = new Users.SetPrivileges_result();
+        try {
+          try {
+            iface_.SetPrivileges(args.SessionId, args.Username, args.Privileges);
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          } catch (NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("SetPrivileges", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("SetPrivileges", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void ContinueSession_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.ContinueSession_args args = new Users.ContinueSession_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.ContinueSession_result result = new Users.ContinueSession_result();
+        try {
+          try {
+            result.Success = iface_.ContinueSession(args.SessionId);
+          } catch (NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("ContinueSession", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("ContinueSession", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void Authorize_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.Authorize_args args = new Users.Authorize_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.Authorize_result result = new Users.Authorize_result();
+        try {
+          try {
+            iface_.Authorize(args.SessionId, args.RequiredPrivileges, args.Description);
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          } catch (NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("Authorize", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("Authorize", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void GetOwnUserName_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.GetOwnUserName_args args = new Users.GetOwnUserName_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.GetOwnUserName_result result = new Users.GetOwnUserName_result();
+        try {
+          try {
+            result.Success = iface_.GetOwnUserName(args.SessionId);
+          } catch (NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetOwnUserName", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetOwnUserName", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void WaitForAnySessionsChange_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.WaitForAnySessionsChange_args args = new Users.WaitForAnySessionsChange_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.WaitForAnySessionsChange_result result = new Users.WaitForAnySessionsChange_result();
+        try {
+          try {
+            result.Success = iface_.WaitForAnySessionsChange(args.SessionId, args.UniqueId);
+          } catch (NotLoggedIn NotLoggedIn) {
+            result.NotLoggedIn = NotLoggedIn;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("WaitForAnySessionsChange", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("WaitForAnySessionsChange", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+      public void GetSettings_Process(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot) {
+        Users.GetSettings_args args = new Users.GetSettings_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        Users.GetSettings_result result = new Users.GetSettings_result();
+        try {
+          try {
+            result.Success = iface_.GetSettings();
+          } catch (PELVEBEX.LaserSystem.InterruptingError InterruptingError) {
+            result.InterruptingError = InterruptingError;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetSettings", Thrift.Protocol.TMessageType.Reply, seqid)); 
+          result.Write(oprot);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetSettings", Thrift.Protocol.TMessageType.Exception, seqid));
           x.Write(oprot);
         }
         oprot.WriteMessageEnd();
@@ -1175,6 +1603,80 @@ namespace PELVEBEX.Users {
           this._sessionId = value;
         }
       }
+
+      public void Read (Thrift.Protocol.TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop) { 
+              break;
+            }
+            switch (field.ID)
+            {
+              case 1:
+                if (field.Type == Thrift.Protocol.TType.I32) {
+                  SessionId = iprot.ReadI32();
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              default: 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      public void Write(Thrift.Protocol.TProtocol oprot) {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("GetUsers_args");
+          oprot.WriteStructBegin(struc);
+          Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+          if (__isset.sessionId) {
+            field.Name = "sessionId";
+            field.Type = Thrift.Protocol.TType.I32;
+            field.ID = 1;
+            oprot.WriteFieldBegin(field);
+            oprot.WriteI32(SessionId);
+            oprot.WriteFieldEnd();
+          }
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString() {
+        System.Text.StringBuilder __sb = new System.Text.StringBuilder("GetUsers_args(");
+        bool __first = true;
+        if (__isset.sessionId) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("SessionId: ");
+          __sb.Append(SessionId);
+        }
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+
     }
 
   }

@@ -1089,12 +1089,242 @@ namespace PELVEBEX.Users
         return;
       }
 
+      public string GetResetRequestCode()
+      {
+        var asyncResult = Begin_GetResetRequestCode(null, null);
+        return End_GetResetRequestCode(asyncResult);
+
+      }
+
       /// <summary>
       /// This only starts the call. Like the others, the reply is read in a separate step after the
       /// flush completes.
       /// </summary>
       public IAsyncResult Begin_GetResetRequestCode(AsyncCallback callback, object state) {
         return send_GetResetRequestCode(callback, state);
+      }
+
+      public string End_GetResetRequestCode(IAsyncResult asyncResult)
+      {
+        oprot_.Transport.EndFlush(asyncResult);
+        return recv_GetResetRequestCode();
+      }
+
+
+      public async System.Threading.Tasks.Task<string> GetResetRequestCodeAsync()
+      {
+          return await System.Threading.Tasks.Task.Run(() =>
+          {
+              var converted = GetResetRequestCode();
+              return converted;
+          });
+      }
+
+
+      public IAsyncResult send_GetResetRequestCode(AsyncCallback callback, object state)
+      {
+        oprot_.WriteMessageBegin(new TMessage("GetResetRequestCode", TMessageType.Call, seqid_));
+        var args = new GetResetRequestCode_args();
+        args.Write(oprot_);
+        oprot_.WriteMessageEnd();
+        return oprot_.Transport.BeginFlush(callback, state);
+      }
+
+      public string recv_GetResetRequestCode()
+      {
+        TMessage msg = iprot_.ReadMessageBegin();
+        if (msg.Type == TMessageType.Exception) {
+          TApplicationException x = TApplicationException.Read(iprot_);
+          iprot_.ReadMessageEnd();
+          throw x;
+        }
+        GetResetRequestCode_result result = new GetResetRequestCode_result();
+        result.Read(iprot_);
+        iprot_.ReadMessageEnd();
+        if (result.__isset.success) {
+          return result.Success;
+        }
+        if (result.__isset.interruptingError) {
+          throw result.InterruptingError;
+        }
+        throw new TApplicationException(TApplicationException.ExceptionType.MissingResult, "GetResetRequestCode failed: unknown result");
+      }
+
+      public void ApplyResetCode(string resetCode)
+      {
+        var asyncResult = Begin_ApplyResetCode(null, null, resetCode);
+        End_ApplyResetCode(asyncResult);
+
+      }
+
+      public IAsyncResult Begin_ApplyResetCode(AsyncCallback callback, object state, string resetCode)
+      {
+        return send_ApplyResetCode(callback, state, resetCode);
+      }
+
+      public void End_ApplyResetCode(IAsyncResult asyncResult)
+      {
+        oprot_.Transport.EndFlush(asyncResult);
+        recv_ApplyResetCode();
+      }
+
+
+      public async System.Threading.Tasks.Task ApplyResetCodeAsync(string resetCode)
+      {
+          await System.Threading.Tasks.Task.Run(() =>
+          {
+              ApplyResetCode(resetCode);
+
+              return;
+          });
+      }
+
+
+      public IAsyncResult send_ApplyResetCode(AsyncCallback callback, object state, string resetCode)
+      {
+        oprot_.WriteMessageBegin(new TMessage("ApplyResetCode", TMessageType.Call, seqid_));
+        var args = new ApplyResetCode_args();
+        args.ResetCode = resetCode;
+        args.Write(oprot_);
+        oprot_.WriteMessageEnd();
+        return oprot_.Transport.BeginFlush(callback, state);
+      }
+
+      public void recv_ApplyResetCode()
+      {
+        TMessage msg = iprot_.ReadMessageBegin();
+        if (msg.Type == TMessageType.Exception) {
+          TApplicationException x = TApplicationException.Read(iprot_);
+          iprot_.ReadMessageEnd();
+          throw x;
+        }
+        ApplyResetCode_result result = new ApplyResetCode_result();
+        result.Read(iprot_);
+        iprot_.ReadMessageEnd();
+        if (result.__isset.interruptingError) {
+          throw result.InterruptingError;
+        }
+        return;
+      }
+
+      public string GetOptions(int sessionId)
+      {
+        var asyncResult = Begin_GetOptions(null, null, sessionId);
+        return End_GetOptions(asyncResult);
+
+      }
+
+      public IAsyncResult Begin_GetOptions(AsyncCallback callback, object state, int sessionId)
+      {
+        return send_GetOptions(callback, state, sessionId);
+      }
+
+      public string End_GetOptions(IAsyncResult asyncResult)
+      {
+        oprot_.Transport.EndFlush(asyncResult);
+        return recv_GetOptions();
+      }
+
+
+      public async System.Threading.Tasks.Task<string> GetOptionsAsync(int sessionId)
+      {
+          return await System.Threading.Tasks.Task.Run(() =>
+          {
+              var converted = GetOptions(sessionId);
+              return converted;
+          });
+      }
+
+
+      public IAsyncResult send_GetOptions(AsyncCallback callback, object state, int sessionId)
+      {
+        oprot_.WriteMessageBegin(new TMessage("GetOptions", TMessageType.Call, seqid_));
+        var args = new GetOptions_args();
+        args.SessionId = sessionId;
+        args.Write(oprot_);
+        oprot_.WriteMessageEnd();
+        return oprot_.Transport.BeginFlush(callback, state);
+      }
+
+      public string recv_GetOptions()
+      {
+        TMessage msg = iprot_.ReadMessageBegin();
+        if (msg.Type == TMessageType.Exception) {
+          TApplicationException x = TApplicationException.Read(iprot_);
+          iprot_.ReadMessageEnd();
+          throw x;
+        }
+        GetOptions_result result = new GetOptions_result();
+        result.Read(iprot_);
+        iprot_.ReadMessageEnd();
+        if (result.__isset.success) {
+          return result.Success;
+        }
+        if (result.__isset.notLoggedIn) {
+          throw result.NotLoggedIn;
+        }
+        throw new TApplicationException(TApplicationException.ExceptionType.MissingResult, "GetOptions failed: unknown result");
+      }
+
+      public void SetOptions(int sessionId, string options)
+      {
+        var asyncResult = Begin_SetOptions(null, null, sessionId, options);
+        End_SetOptions(asyncResult);
+
+      }
+
+      public IAsyncResult Begin_SetOptions(AsyncCallback callback, object state, int sessionId, string options)
+      {
+        return send_SetOptions(callback, state, sessionId, options);
+      }
+
+      public void End_SetOptions(IAsyncResult asyncResult)
+      {
+        oprot_.Transport.EndFlush(asyncResult);
+        recv_SetOptions();
+      }
+
+
+      public async System.Threading.Tasks.Task SetOptionsAsync(int sessionId, string options)
+      {
+          await System.Threading.Tasks.Task.Run(() =>
+          {
+              SetOptions(sessionId, options);
+
+              return;
+          });
+      }
+
+
+      public IAsyncResult send_SetOptions(AsyncCallback callback, object state, int sessionId, string options)
+      {
+        oprot_.WriteMessageBegin(new TMessage("SetOptions", TMessageType.Call, seqid_));
+        var args = new SetOptions_args();
+        args.SessionId = sessionId;
+        args.Options = options;
+        args.Write(oprot_);
+        oprot_.WriteMessageEnd();
+        return oprot_.Transport.BeginFlush(callback, state);
+      }
+
+      public void recv_SetOptions()
+      {
+        TMessage msg = iprot_.ReadMessageBegin();
+        if (msg.Type == TMessageType.Exception) {
+          TApplicationException x = TApplicationException.Read(iprot_);
+          iprot_.ReadMessageEnd();
+          throw x;
+        }
+        SetOptions_result result = new SetOptions_result();
+        result.Read(iprot_);
+        iprot_.ReadMessageEnd();
+        if (result.__isset.interruptingError) {
+          throw result.InterruptingError;
+        }
+        if (result.__isset.notLoggedIn) {
+          throw result.NotLoggedIn;
+        }
+        return;
       }
     }
   }

@@ -1,0 +1,103 @@
+using System;
+
+namespace PELVEBEX.Users {
+  internal partial class Users {
+    [Serializable]
+    public partial class ContinueSession_args : Thrift.Protocol.TBase, Thrift.Protocol.TAbstractBase {
+      private int _sessionId;
+
+      public Isset __isset;
+      [Serializable]
+      public struct Isset {
+        public bool sessionId;
+      }
+
+      public ContinueSession_args() {
+      }
+
+      public int SessionId {
+        get {
+          return _sessionId;
+        }
+        set {
+          __isset.sessionId = true;
+          this._sessionId = value;
+        }
+      }
+
+      public void Read (Thrift.Protocol.TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop) { 
+              break;
+            }
+            switch (field.ID)
+            {
+              case 1:
+                if (field.Type == Thrift.Protocol.TType.I32) {
+                  SessionId = iprot.ReadI32();
+                } else { 
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              default: 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      public void Write(Thrift.Protocol.TProtocol oprot) {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("ContinueSession_args");
+          oprot.WriteStructBegin(struc);
+          Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+          if (__isset.sessionId) {
+            field.Name = "sessionId";
+            field.Type = Thrift.Protocol.TType.I32;
+            field.ID = 1;
+            oprot.WriteFieldBegin(field);
+            oprot.WriteI32(SessionId);
+            oprot.WriteFieldEnd();
+          }
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString() {
+        System.Text.StringBuilder __sb = new System.Text.StringBuilder("ContinueSession_args(");
+        bool __first = true;
+        if (__isset.sessionId) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("SessionId: ");
+          __sb.Append(SessionId);
+        }
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+
+    }
+  }
+}
