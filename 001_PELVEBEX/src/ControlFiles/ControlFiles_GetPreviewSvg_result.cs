@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using Thrift.Protocol;
+
+namespace PELVEBEX.ControlFiles
+{
+  internal partial class ControlFiles
+  {
+    [Serializable]
+    public class GetPreviewSvg_result : TBase
+    {
+      private RenderedPositionAndImage _success;
+      private PELVEBEX.LaserSystem.InterruptingError _interruptingError;
+      private ItemDoesNotExist _layerOrControlFileDoesNotExist;
+
+      public Isset __isset;
+
+      public RenderedPositionAndImage Success
+      {
+        get
+        {
+          return _success;
+        }
+        set
+        {
+          __isset.success = true;
+          this._success = value;
+        }
+      }
+
+      public PELVEBEX.LaserSystem.InterruptingError InterruptingError
+      {
+        get
+        {
+          return _interruptingError;
+        }
+        set
+        {
+          __isset.interruptingError = true;
+          this._interruptingError = value;
+        }
+      }
+
+      public ItemDoesNotExist LayerOrControlFileDoesNotExist
+      {
+        get
+        {
+          return _layerOrControlFileDoesNotExist;
+        }
+        set
+        {
+          __isset.layerOrControlFileDoesNotExist = true;
+          this._layerOrControlFileDoesNotExist = value;
+        }
+      }
+
+      public GetPreviewSvg_result() {
+      }
+
+      public void Read (TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == TType.Stop) {
+              break;
+            }
+            switch (field.ID)
+            {
+              case 0:
+                if (field.Type == TType.Struct) {
+                  Success = new RenderedPositionAndImage();
+                  Success.Read(iprot);
+                } else {
+                  TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              case 1:
+                if (field.Type == TType.Struct) {
+                  InterruptingError = new PELVEBEX.LaserSystem.InterruptingError();
+                  InterruptingError.Read(iprot);
+                } else {
+                  TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              case 401:
+                if (field.Type == TType.Struct) {
+                  LayerOrControlFileDoesNotExist = new ItemDoesNotExist();
+                  LayerOrControlFileDoesNotExist.Read(iprot);
+                } else {
+                  TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              default:
+                TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      public void Write(TProtocol oprot) {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          TStruct struc = new TStruct("GetPreviewSvg_result");
+          oprot.WriteStructBegin(struc);
+          TField field = new TField();
+          if (this.__isset.success) {
+            if (Success != null) {
+              field.Name = "Success";
+              field.Type = TType.Struct;
+              field.ID = 0;
+              oprot.WriteFieldBegin(field);
+              Success.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          } else if (this.__isset.interruptingError) {
+            if (InterruptingError != null) {
+              field.Name = "InterruptingError";
+              field.Type = TType.Struct;
+              field.ID = 1;
+              oprot.WriteFieldBegin(field);
+              InterruptingError.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          } else if (this.__isset.layerOrControlFileDoesNotExist) {
+            if (LayerOrControlFileDoesNotExist != null) {
+              field.Name = "LayerOrControlFileDoesNotExist";
+              field.Type = TType.Struct;
+              field.ID = 401;
+              oprot.WriteFieldBegin(field);
+              LayerOrControlFileDoesNotExist.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          }
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString() {
+        StringBuilder __sb = new StringBuilder("GetPreviewSvg_result(");
+        bool __first = true;
+        if (Success != null && __isset.success) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Success: ");
+          __sb.Append(Success== null ? "<null>" : Success.ToString());
+        }
+        if (InterruptingError != null && __isset.interruptingError) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("InterruptingError: ");
+          __sb.Append(InterruptingError== null ? "<null>" : InterruptingError.ToString());
+        }
+        if (LayerOrControlFileDoesNotExist != null && __isset.layerOrControlFileDoesNotExist) {
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("LayerOrControlFileDoesNotExist: ");
+          __sb.Append(LayerOrControlFileDoesNotExist== null ? "<null>" : LayerOrControlFileDoesNotExist.ToString());
+        }
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+
+      [Serializable]
+      public struct Isset
+      {
+        public bool success;
+        public bool interruptingError;
+        public bool layerOrControlFileDoesNotExist;
+      }
+    }
+  }
+}
