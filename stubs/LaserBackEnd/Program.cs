@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using Thrift.Protocol;
 using PELVEBEX.Users;
+using PELVEBEX.ControlFiles;
 
 namespace LaserBackEnd
 {
@@ -15,6 +16,7 @@ namespace LaserBackEnd
         private static readonly Dictionary<string, (string Name, Func<Func<TProtocol, TProtocol, bool>> Processor)> Services = new()
         {
             ["--users"] = ("Users", () => new Users.Processor(PlainHandler.Create<Users.ISync>("Users")).Process),
+            ["--controlfiles"] = ("ControlFiles", () => new ControlFiles.Processor(PlainHandler.Create<ControlFiles.ISync>("ControlFiles")).Process),
         };
 
         public static int Main(string[] args)
