@@ -35,6 +35,7 @@ namespace IppListener
             // IppListenerService
             // 
             this.ServiceName = "PELVEBEX-ULTRA-IPP";
+            this.CanPauseAndContinue = true;
             ((System.ComponentModel.ISupportInitialize)(this.eventLog1)).EndInit();
         }
 

@@ -508,7 +508,7 @@ namespace IppListener
             }
 
             bool IPPrequest = HasString(allBytes, "Content-Type: application/ipp");
-            Chunked = HasString(allBytes, "Transfer - Encoding: chunked");
+            Chunked = HasString(allBytes, "Transfer-Encoding: chunked");
             idx = FindString(allBytes, "Content-Length:");
             if (idx != -1)
             {
@@ -535,6 +535,7 @@ namespace IppListener
                     {
                         initialDataIdx += 1;
                     }
+                    initialDataIdx += 2;    // past the CRLF that ends the chunk-size line
                 }
 
                 var initialData = new byte[totalBytes - initialDataIdx];
@@ -1088,13 +1089,13 @@ namespace IppListener
                         break;
                     }
 
-                    eolFound = (lenBytes[ptr] == 0x0D && b[0] == 0x0A);
+                    eolFound = (ptr > 0 && lenBytes[ptr - 1] == 0x0D && b[0] == 0x0A);
                     lenBytes[ptr++] = b[0];
                 }
 
                 if (eolFound)
                 {
-                    string chunkLengthStr = Encoding.UTF8.GetString(lenBytes);
+                    string chunkLengthStr = Encoding.UTF8.GetString(lenBytes, 0, ptr - 2);
                     string[] segments = chunkLengthStr.Split(';');
                     try
                     {
@@ -1128,12 +1129,12 @@ namespace IppListener
                         fileStuff.Write(chunkData, 0, bytesRead);
                         chunkRemaining -= bytesRead;
                     }
+                    tcpStream.ReadByte(); tcpStream.ReadByte();    // the CRLF that ends the chunk data
                 }
-
-                fileStuff.Close();
-                ImportToLSM(filepath);
             }
 
+            fileStuff.Close();
+            ImportToLSM(filepath);
             return true;
         }
 
