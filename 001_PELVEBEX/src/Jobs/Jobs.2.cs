@@ -6,6 +6,34 @@ namespace PELVEBEX.Jobs
   {
   
     public partial class AsyncProcessor : Thrift.TAsyncProcessor {
+      protected delegate System.Threading.Tasks.Task ProcessFunction(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot);
+      protected System.Collections.Generic.Dictionary<string, ProcessFunction> processMap_ = new System.Collections.Generic.Dictionary<string, ProcessFunction>();
+      private IAsync iface_;
+
+      public AsyncProcessor(IAsync iface)
+      {
+        iface_ = iface;
+        processMap_["ValidateApiVersion"] = ValidateApiVersion_ProcessAsync;
+        processMap_["GetRecentEvents"] = GetRecentEvents_ProcessAsync;
+        processMap_["WaitForStatusChange"] = WaitForStatusChange_ProcessAsync;
+        processMap_["WaitForJobDataChange"] = WaitForJobDataChange_ProcessAsync;
+        processMap_["GetPreviewSvg"] = GetPreviewSvg_ProcessAsync;
+        processMap_["GetThumbnail"] = GetThumbnail_ProcessAsync;
+        processMap_["Delete"] = Delete_ProcessAsync;
+        processMap_["Import"] = Import_ProcessAsync;
+        processMap_["BulkExport"] = BulkExport_ProcessAsync;
+        processMap_["BulkImport"] = BulkImport_ProcessAsync;
+        processMap_["SetPermanent"] = SetPermanent_ProcessAsync;
+        processMap_["UpdateJobSettings"] = UpdateJobSettings_ProcessAsync;
+        processMap_["SynchronouslyUpdateJobSettings"] = SynchronouslyUpdateJobSettings_ProcessAsync;
+        processMap_["ChangeSettings"] = ChangeSettings_ProcessAsync;
+        processMap_["GetJobSettings"] = GetJobSettings_ProcessAsync;
+        processMap_["MostRecentJobId"] = MostRecentJobId_ProcessAsync;
+        processMap_["SaveTemplateImageForFiducial"] = SaveTemplateImageForFiducial_ProcessAsync;
+        processMap_["ClearFiducialTemplateImages"] = ClearFiducialTemplateImages_ProcessAsync;
+        processMap_["GetTemplateImageForFiducial"] = GetTemplateImageForFiducial_ProcessAsync;
+        processMap_["GetRecognizedImageForFiducial"] = GetRecognizedImageForFiducial_ProcessAsync;
+      }
       
       /// <summary>
       /// Each *_ProcessAsync handler follows the same order: read args, end the input message, call
@@ -107,8 +135,8 @@ namespace PELVEBEX.Jobs
       
   
       /// <summary>
-      /// Only JobDoesNotExist is declared here. Any other failure from ImportAsync reaches the
-      /// client as InternalError.
+      /// ImportError and PageSizeError are declared here. Any other failure from ImportAsync
+      /// reaches the client as InternalError.
       /// </summary>
       public async System.Threading.Tasks.Task Import_ProcessAsync(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot)
       {
@@ -120,11 +148,15 @@ namespace PELVEBEX.Jobs
         {
           try
           {
-            result.Success = await iface_.ImportAsync(args.SessionId, args.JobId);
+            result.Success = await iface_.ImportAsync(args.SessionId, args.Artwork, args.Job, args.Options, args.FieldWidthInches, args.FieldHeightInches);
           }
-          catch (JobDoesNotExist xe)
+          catch (ImportError xe)
           {
-            result.JobDoesNotExist = xe;
+            result.ImportError = xe;
+          }
+          catch (PageSizeError xe)
+          {
+            result.PageSizeError = xe;
           }
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("Import", Thrift.Protocol.TMessageType.Reply, seqid));
           result.Write(oprot);
@@ -147,8 +179,8 @@ namespace PELVEBEX.Jobs
       
   
       /// <summary>
-      /// PathOnServer is passed straight to the service. The only declared failure is JobIsCorrupt,
-      /// so a bad path surfaces as InternalError unless the service maps it to that exception.
+      /// JobIds are passed straight to the service. The only declared failure is JobDoesNotExist,
+      /// so any other failure surfaces as InternalError.
       /// </summary>
       public async System.Threading.Tasks.Task BulkExport_ProcessAsync(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot)
       {
@@ -160,11 +192,11 @@ namespace PELVEBEX.Jobs
         {
           try
           {
-            result.Success = await iface_.BulkExportAsync(args.SessionId, args.PathOnServer);
+            result.Success = await iface_.BulkExportAsync(args.SessionId, args.JobIds);
           }
-          catch (JobIsCorrupt xe)
+          catch (JobDoesNotExist xe)
           {
-            result.JobIsCorrupt = xe;
+            result.JobDoesNotExist = xe;
           }
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("BulkExport", Thrift.Protocol.TMessageType.Reply, seqid));
           result.Write(oprot);
@@ -187,7 +219,7 @@ namespace PELVEBEX.Jobs
       
   
       /// <summary>
-      /// This mirrors BulkExport, and JobIsCorrupt is the only exception mapped into the reply.
+      /// This mirrors BulkExport, and ImportError is the only exception mapped into the reply.
       /// </summary>
       public async System.Threading.Tasks.Task BulkImport_ProcessAsync(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot)
       {
@@ -199,11 +231,11 @@ namespace PELVEBEX.Jobs
         {
           try
           {
-            result.Success = await iface_.BulkImportAsync(args.SessionId, args.PathOnServer);
+            result.Success = await iface_.BulkImportAsync(args.SessionId, args.ZippedJobs, args.FieldWidthInches, args.FieldHeightInches);
           }
-          catch (JobIsCorrupt xe)
+          catch (ImportError xe)
           {
-            result.JobIsCorrupt = xe;
+            result.ImportError = xe;
           }
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("BulkImport", Thrift.Protocol.TMessageType.Reply, seqid));
           result.Write(oprot);
@@ -235,7 +267,7 @@ namespace PELVEBEX.Jobs
         {
           try
           {
-            await iface_.SetPermanentAsync(args.SessionId, args.JobId);
+            await iface_.SetPermanentAsync(args.SessionId, args.JobId, args.IsPermanent);
           }
           catch (JobDoesNotExist xe)
           {
@@ -271,7 +303,11 @@ namespace PELVEBEX.Jobs
         {
           try
           {
-            await iface_.UpdateJobSettingsAsync(args.SessionId, args.JobId, args.NewSettings);
+            await iface_.UpdateJobSettingsAsync(args.SessionId, args.PrintSettings);
+          }
+          catch (ChangeJob xe)
+          {
+            result.ChangeJob = xe;
           }
           catch (JobDoesNotExist xe)
           {
@@ -311,7 +347,11 @@ namespace PELVEBEX.Jobs
         {
           try
           {
-            await iface_.SynchronouslyUpdateJobSettingsAsync(args.SessionId, args.JobId, args.NewSettings);
+            await iface_.SynchronouslyUpdateJobSettingsAsync(args.SessionId, args.PrintSettings);
+          }
+          catch (ChangeJob xe)
+          {
+            result.ChangeJob = xe;
           }
           catch (JobDoesNotExist xe)
           {
@@ -345,14 +385,7 @@ namespace PELVEBEX.Jobs
         var result = new ChangeSettings_result();
         try
         {
-          try
-          {
-            await iface_.ChangeSettingsAsync(args.SessionId, args.JobId, args.NewSettings);
-          }
-          catch (JobDoesNotExist xe)
-          {
-            result.JobDoesNotExist = xe;
-          }
+          await iface_.ChangeSettingsAsync(args.SessionId, args.Settings);
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("ChangeSettings", Thrift.Protocol.TMessageType.Reply, seqid));
           result.Write(oprot);
         }
@@ -410,8 +443,8 @@ namespace PELVEBEX.Jobs
       
   
       /// <summary>
-      /// No declared exceptions here, so the service call sits directly in the outer try. Any throw
-      /// from it becomes InternalError.
+      /// JobDoesNotExist is declared here. Any other throw from the service call becomes
+      /// InternalError.
       /// </summary>
       public async System.Threading.Tasks.Task MostRecentJobId_ProcessAsync(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot)
       {
@@ -421,9 +454,14 @@ namespace PELVEBEX.Jobs
         var result = new MostRecentJobId_result();
         try
         {
-          // Success is assigned only after the await completes, so an exception leaves the result
-          // unwritten and the Exception path is taken.
-          result.Success = await iface_.MostRecentJobIdAsync(args.SessionId);
+          try
+          {
+            result.Success = await iface_.MostRecentJobIdAsync(args.SessionId);
+          }
+          catch (JobDoesNotExist xe)
+          {
+            result.JobDoesNotExist = xe;
+          }
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("MostRecentJobId", Thrift.Protocol.TMessageType.Reply, seqid));
           result.Write(oprot);
         }
@@ -445,8 +483,8 @@ namespace PELVEBEX.Jobs
       
   
       /// <summary>
-      /// Two declared errors can be reported, JobDoesNotExist and ImageNotAvailable. The first one
-      /// thrown decides which field is set.
+      /// Two declared errors can be reported, ControlFileDoesNotExist and FiducialIndexOutOfRange.
+      /// The first one thrown decides which field is set.
       /// </summary>
       public async System.Threading.Tasks.Task SaveTemplateImageForFiducial_ProcessAsync(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot)
       {
@@ -458,15 +496,15 @@ namespace PELVEBEX.Jobs
         {
           try
           {
-            await iface_.SaveTemplateImageForFiducialAsync(args.SessionId, args.JobId, args.ImageToken);
+            await iface_.SaveTemplateImageForFiducialAsync(args.SessionId, args.ControlFileId, args.FiducialIndex, args.TemplateImage);
           }
-          catch (JobDoesNotExist xe)
+          catch (PELVEBEX.ControlFiles.ItemDoesNotExist xe)
           {
-            result.JobDoesNotExist = xe;
+            result.ControlFileDoesNotExist = xe;
           }
-          catch (ImageNotAvailable xe)
+          catch (FiducialIndexOutOfRange xe)
           {
-            result.ImageNotAvailable = xe;
+            result.FiducialIndexOutOfRange = xe;
           }
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("SaveTemplateImageForFiducial", Thrift.Protocol.TMessageType.Reply, seqid));
           result.Write(oprot);
@@ -498,7 +536,7 @@ namespace PELVEBEX.Jobs
         {
           try
           {
-            await iface_.ClearFiducialTemplateImagesAsync(args.SessionId, args.JobId);
+            await iface_.ClearFiducialTemplateImagesAsync(args.SessionId, args.ControlFileId);
           }
           catch (JobDoesNotExist xe)
           {
@@ -710,6 +748,79 @@ namespace PELVEBEX.Jobs
           Console.Error.WriteLine(ex.ToString());
           var x = new Thrift.TApplicationException   (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
           oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("WaitForJobDataChange", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+  
+      public async System.Threading.Tasks.Task GetRecentEvents_ProcessAsync(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot)
+      {
+        var args = new GetRecentEvents_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        var result = new GetRecentEvents_result();
+        try
+        {
+          result.Success = await iface_.GetRecentEventsAsync(args.SessionId, args.AfterSequenceNumber);
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetRecentEvents", Thrift.Protocol.TMessageType.Reply, seqid));
+          result.Write(oprot);
+        }
+        catch (Thrift.Transport.TTransportException)
+        {
+          throw;
+        }
+        catch (Exception ex)
+        {
+          Console.Error.WriteLine("Error occurred in processor:");
+          Console.Error.WriteLine(ex.ToString());
+          var x = new Thrift.TApplicationException   (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetRecentEvents", Thrift.Protocol.TMessageType.Exception, seqid));
+          x.Write(oprot);
+        }
+        oprot.WriteMessageEnd();
+        oprot.Transport.Flush();
+      }
+      
+  
+      public async System.Threading.Tasks.Task GetPreviewSvg_ProcessAsync(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot)
+      {
+        var args = new GetPreviewSvg_args();
+        args.Read(iprot);
+        iprot.ReadMessageEnd();
+        var result = new GetPreviewSvg_result();
+        try
+        {
+          try
+          {
+            result.Success = await iface_.GetPreviewSvgAsync(args.SessionId, args.ImageToken);
+          }
+          catch (ImportError xe)
+          {
+            result.ImportError = xe;
+          }
+          catch (JobDoesNotExist xe)
+          {
+            result.JobDoesNotExist = xe;
+          }
+          catch (JobIsCorrupt xe)
+          {
+            result.JobIsCorrupt = xe;
+          }
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetPreviewSvg", Thrift.Protocol.TMessageType.Reply, seqid));
+          result.Write(oprot);
+        }
+        catch (Thrift.Transport.TTransportException)
+        {
+          throw;
+        }
+        catch (Exception ex)
+        {
+          Console.Error.WriteLine("Error occurred in processor:");
+          Console.Error.WriteLine(ex.ToString());
+          var x = new Thrift.TApplicationException   (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          oprot.WriteMessageBegin(new Thrift.Protocol.TMessage("GetPreviewSvg", Thrift.Protocol.TMessageType.Exception, seqid));
           x.Write(oprot);
         }
         oprot.WriteMessageEnd();
