@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Threading;
 using Thrift.Protocol;
+using PELVEBEX.Jobs;
 using PELVEBEX.Users;
 
 namespace LaserBackEnd
@@ -15,6 +16,11 @@ namespace LaserBackEnd
         private static readonly Dictionary<string, (string Name, Func<Func<TProtocol, TProtocol, bool>> Processor)> Services = new()
         {
             ["--users"] = ("Users", () => new Users.Processor(PlainHandler.Create<Users.ISync>("Users")).Process),
+            ["--jobs"] = ("Jobs", () =>
+            {
+                var processor = new Jobs.AsyncProcessor(PlainHandler.Create<Jobs.IAsync>("Jobs"));
+                return (i, o) => processor.ProcessAsync(i, o).GetAwaiter().GetResult();
+            }),
         };
 
         public static int Main(string[] args)
