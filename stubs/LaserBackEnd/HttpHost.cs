@@ -30,7 +30,7 @@ namespace LaserBackEnd
                 {
                     context = listener.GetContext();
                 }
-                catch (Exception) when (disposed || !listener.IsListening)
+                catch (Exception) when (disposed)
                 {
                     return;
                 }
@@ -60,6 +60,7 @@ namespace LaserBackEnd
 
         public void Dispose()
         {
+            // Close fails the waiting GetContext before IsListening turns false, hence the flag.
             disposed = true;
             listener.Close();
         }
