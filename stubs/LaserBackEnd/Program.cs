@@ -7,6 +7,7 @@ using System.Threading;
 using Thrift.Protocol;
 using PELVEBEX.Jobs;
 using PELVEBEX.Users;
+using PELVEBEX.ControlFiles;
 
 namespace LaserBackEnd
 {
@@ -21,6 +22,7 @@ namespace LaserBackEnd
                 var processor = new Jobs.AsyncProcessor(PlainHandler.Create<Jobs.IAsync>("Jobs"));
                 return (i, o) => processor.ProcessAsync(i, o).GetAwaiter().GetResult();
             }),
+            ["--controlfiles"] = ("ControlFiles", () => new ControlFiles.Processor(PlainHandler.Create<ControlFiles.ISync>("ControlFiles")).Process),
         };
 
         public static int Main(string[] args)
