@@ -11,6 +11,7 @@ namespace LaserBackEnd
     {
         private readonly HttpListener listener = new HttpListener();
         private readonly Func<TProtocol, TProtocol, bool> process;
+        private volatile bool disposed;
 
         public HttpHost(int port, Func<TProtocol, TProtocol, bool> process)
         {
@@ -29,7 +30,7 @@ namespace LaserBackEnd
                 {
                     context = listener.GetContext();
                 }
-                catch (Exception) when (!listener.IsListening)
+                catch (Exception) when (disposed)
                 {
                     return;
                 }
@@ -59,6 +60,8 @@ namespace LaserBackEnd
 
         public void Dispose()
         {
+            // Close fails the waiting GetContext before IsListening turns false, hence the flag.
+            disposed = true;
             listener.Close();
         }
     }
