@@ -699,6 +699,36 @@ namespace PELVEBEX.Materials
         oprot_.Transport.EndFlush(asyncResult);
         return recv_GetMaterialName();
       }
+
+      public IAsyncResult send_GetMaterialName(AsyncCallback callback, object state, int sessionID, int materialID)
+      {
+        oprot_.WriteMessageBegin(new TMessage("GetMaterialName", TMessageType.Call, seqid_));
+        var args = new GetMaterialName_args();
+        args.SessionID = sessionID;
+        args.MaterialID = materialID;
+        args.Write(oprot_);
+        oprot_.WriteMessageEnd();
+        return oprot_.Transport.BeginFlush(callback, state);
+      }
+
+      public string recv_GetMaterialName()
+      {
+        TMessage msg = iprot_.ReadMessageBegin();
+        if (msg.Type == TMessageType.Exception)
+        {
+          TApplicationException x = TApplicationException.Read(iprot_);
+          iprot_.ReadMessageEnd();
+          throw x;
+        }
+        var result = new GetMaterialName_result();
+        result.Read(iprot_);
+        iprot_.ReadMessageEnd();
+        if (result.__isset.success)
+        {
+          return result.Success;
+        }
+        throw new TApplicationException(TApplicationException.ExceptionType.MissingResult, "GetMaterialName failed: unknown result");
+      }
       #endregion
       #region "ISync Methods"
 
@@ -863,6 +893,17 @@ namespace PELVEBEX.Materials
       public async Task<int> GetDefaultRecipeIdAsync(int sessionID, int materialID)
       {
         return await Task.Run(() => GetDefaultRecipeId(sessionID, materialID));
+      }
+
+      public string GetMaterialName(int sessionID, int materialID)
+      {
+        var asyncResult = Begin_GetMaterialName(null, null, sessionID, materialID);
+        return End_GetMaterialName(asyncResult);
+      }
+
+      public async Task<string> GetMaterialNameAsync(int sessionID, int materialID)
+      {
+        return await Task.Run(() => GetMaterialName(sessionID, materialID));
       }
       #endregion
     }

@@ -1,0 +1,169 @@
+using System;
+using System.Text;
+
+namespace PELVEBEX.Materials
+{
+  internal partial class Materials
+  {
+    [Serializable]
+    public class ApplyRecipeToControlFile_result : Thrift.Protocol.TBase
+    {
+      public Materials.ApplyRecipeToControlFile_result.Isset __isset;
+
+      private ControlFileSettings _success;
+      public ControlFileSettings Success
+      {
+        get
+        {
+          return _success;
+        }
+        set
+        {
+          __isset.success = true;
+          _success = value;
+        }
+      }
+
+      private PELVEBEX.LaserSystem.InterruptingError _interruptingError;
+      public PELVEBEX.LaserSystem.InterruptingError InterruptingError
+      {
+        get
+        {
+          return _interruptingError;
+        }
+        set
+        {
+          __isset.interruptingError = true;
+          _interruptingError = value;
+        }
+      }
+
+      public ApplyRecipeToControlFile_result()
+      {
+      }
+
+      public void Read(Thrift.Protocol.TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop)
+            {
+              break;
+            }
+
+            switch (field.ID)
+            {
+              case 0:
+                if (field.Type == Thrift.Protocol.TType.Struct)
+                {
+                  Success = new ControlFileSettings();
+                  Success.Read(iprot);
+                }
+                else
+                {
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              case 1:
+                if (field.Type == Thrift.Protocol.TType.Struct)
+                {
+                  InterruptingError = new PELVEBEX.LaserSystem.InterruptingError();
+                  InterruptingError.Read(iprot);
+                }
+                else
+                {
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              default:
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
+      public void Write(Thrift.Protocol.TProtocol oprot)
+      {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("ApplyRecipeToControlFile_result");
+          oprot.WriteStructBegin(struc);
+          Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+          if (__isset.success)
+          {
+            if (Success != null)
+            {
+              field.Name = "Success";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 0;
+              oprot.WriteFieldBegin(field);
+              Success.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          }
+          else if (__isset.interruptingError)
+          {
+            if (InterruptingError != null)
+            {
+              field.Name = "InterruptingError";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 1;
+              oprot.WriteFieldBegin(field);
+              InterruptingError.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          }
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString()
+      {
+        StringBuilder __sb = new StringBuilder("ApplyRecipeToControlFile_result(");
+        bool __first = true;
+        if ((Success != null) && __isset.success)
+        {
+          if (!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Success: ");
+          __sb.Append(Success == null ? "<null>" : Success.ToString());
+        }
+        if ((InterruptingError != null) && __isset.interruptingError)
+        {
+          if (!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("InterruptingError: ");
+          __sb.Append(InterruptingError == null ? "<null>" : InterruptingError.ToString());
+        }
+        __sb.Append(")");
+        return __sb.ToString();
+      }
+
+      [Serializable]
+      public partial struct Isset
+      {
+        public bool success;
+        public bool interruptingError;
+      }
+    }
+  }
+}
