@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using Thrift.Protocol;
 using PELVEBEX.Users;
+using PELVEBEX.Materials;
 
 namespace LaserBackEnd
 {
@@ -15,6 +16,8 @@ namespace LaserBackEnd
         private static readonly Dictionary<string, (string Name, Func<Func<TProtocol, TProtocol, bool>> Processor)> Services = new()
         {
             ["--users"] = ("Users", () => new Users.Processor(PlainHandler.Create<Users.ISync>("Users")).Process),
+            // The project holds no Materials processor: MaterialsAnswer reads and writes its calls.
+            ["--materials"] = ("Materials", () => new MaterialsAnswer(PlainHandler.Create<Materials.ISync>("Materials")).Process),
         };
 
         public static int Main(string[] args)
