@@ -8,6 +8,7 @@ using Thrift.Protocol;
 using PELVEBEX.Jobs;
 using PELVEBEX.Users;
 using PELVEBEX.ControlFiles;
+using PELVEBEX.Materials;
 
 namespace LaserBackEnd
 {
@@ -23,6 +24,8 @@ namespace LaserBackEnd
                 return (i, o) => processor.ProcessAsync(i, o).GetAwaiter().GetResult();
             }),
             ["--controlfiles"] = ("ControlFiles", () => new ControlFiles.Processor(PlainHandler.Create<ControlFiles.ISync>("ControlFiles")).Process),
+            // The project holds no Materials processor: MaterialsAnswer reads and writes its calls.
+            ["--materials"] = ("Materials", () => new MaterialsAnswer(PlainHandler.Create<Materials.ISync>("Materials")).Process),
         };
 
         public static int Main(string[] args)
