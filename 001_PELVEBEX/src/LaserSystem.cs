@@ -18,6 +18,91 @@ namespace PELVEBEX
 				public bool increment;
 			}
 
+			public LaserSystem.MoveIncrementallyC_args.Isset __isset;
+
+			private int _sessionId;
+			public int SessionId
+			{
+				get
+				{
+					return _sessionId;
+				}
+				set
+				{
+					__isset.sessionId = true;
+					_sessionId = value;
+				}
+			}
+
+			private VerticalIncrement _increment;
+			public VerticalIncrement Increment
+			{
+				get
+				{
+					return _increment;
+				}
+				set
+				{
+					__isset.increment = true;
+					_increment = value;
+				}
+			}
+
+			public MoveIncrementallyC_args()
+			{
+			}
+
+			public void Read(Thrift.Protocol.TProtocol iprot)
+			{
+				iprot.IncrementRecursionDepth();
+				try
+				{
+					Thrift.Protocol.TField field;
+					iprot.ReadStructBegin();
+					while (true)
+					{
+						field = iprot.ReadFieldBegin();
+						if (field.Type == Thrift.Protocol.TType.Stop)
+						{
+							break;
+						}
+
+						switch (field.ID)
+						{
+							case 1:
+								if (field.Type == Thrift.Protocol.TType.I32)
+								{
+									SessionId = iprot.ReadI32();
+								}
+								else
+								{
+									Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+								}
+								break;
+							case 2:
+								if (field.Type == Thrift.Protocol.TType.I32)
+								{
+									Increment = (VerticalIncrement)iprot.ReadI32();
+								}
+								else
+								{
+									Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+								}
+								break;
+							default:
+								Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+								break;
+						}
+						iprot.ReadFieldEnd();
+					}
+					iprot.ReadStructEnd();
+				}
+				finally
+				{
+					iprot.DecrementRecursionDepth();
+				}
+			}
+
 			
 			public void Write(Thrift.Protocol.TProtocol oprot) {
 				// Each call is paired with the decrement in finally, so the depth stays balanced
@@ -1159,6 +1244,152 @@ namespace PELVEBEX
 			}
 
 			public MoveToCWithRotary_result() {
+			}
+
+			public void Read(Thrift.Protocol.TProtocol iprot)
+			{
+				iprot.IncrementRecursionDepth();
+				try
+				{
+					Thrift.Protocol.TField field;
+					iprot.ReadStructBegin();
+					while (true)
+					{
+						field = iprot.ReadFieldBegin();
+						if (field.Type == Thrift.Protocol.TType.Stop)
+						{
+							break;
+						}
+
+						switch (field.ID)
+						{
+							case 1:
+								if (field.Type == Thrift.Protocol.TType.Struct)
+								{
+									InterruptingError = new InterruptingError();
+									InterruptingError.Read(iprot);
+								}
+								else
+								{
+									Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+								}
+								break;
+							case 201:
+								if (field.Type == Thrift.Protocol.TType.Struct)
+								{
+									NotLoggedIn = new PELVEBEX.Users.NotLoggedIn();
+									NotLoggedIn.Read(iprot);
+								}
+								else
+								{
+									Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+								}
+								break;
+							case 611:
+								if (field.Type == Thrift.Protocol.TType.Struct)
+								{
+									MachineProblems = new UnrecoverableMachineProblems();
+									MachineProblems.Read(iprot);
+								}
+								else
+								{
+									Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+								}
+								break;
+							default:
+								Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+								break;
+						}
+						iprot.ReadFieldEnd();
+					}
+					iprot.ReadStructEnd();
+				}
+				finally
+				{
+					iprot.DecrementRecursionDepth();
+				}
+			}
+
+			public void Write(Thrift.Protocol.TProtocol oprot)
+			{
+				oprot.IncrementRecursionDepth();
+				try
+				{
+					Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("MoveToCWithRotary_result");
+					oprot.WriteStructBegin(struc);
+					Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+					if (__isset.interruptingError)
+					{
+						if (InterruptingError != null)
+						{
+							field.Name = "InterruptingError";
+							field.Type = Thrift.Protocol.TType.Struct;
+							field.ID = 1;
+							oprot.WriteFieldBegin(field);
+							InterruptingError.Write(oprot);
+							oprot.WriteFieldEnd();
+						}
+					}
+					else if (__isset.notLoggedIn)
+					{
+						if (NotLoggedIn != null)
+						{
+							field.Name = "NotLoggedIn";
+							field.Type = Thrift.Protocol.TType.Struct;
+							field.ID = 201;
+							oprot.WriteFieldBegin(field);
+							NotLoggedIn.Write(oprot);
+							oprot.WriteFieldEnd();
+						}
+					}
+					else if (__isset.machineProblems)
+					{
+						if (MachineProblems != null)
+						{
+							field.Name = "MachineProblems";
+							field.Type = Thrift.Protocol.TType.Struct;
+							field.ID = 611;
+							oprot.WriteFieldBegin(field);
+							MachineProblems.Write(oprot);
+							oprot.WriteFieldEnd();
+						}
+					}
+					oprot.WriteFieldStop();
+					oprot.WriteStructEnd();
+				}
+				finally
+				{
+					oprot.DecrementRecursionDepth();
+				}
+			}
+
+			public override string ToString()
+			{
+				StringBuilder __sb = new StringBuilder("MoveToCWithRotary_result(");
+				bool __first = true;
+				if (InterruptingError != null && __isset.interruptingError)
+				{
+					if (!__first) { __sb.Append(", "); }
+					__first = false;
+					__sb.Append("InterruptingError: ");
+					__sb.Append(InterruptingError == null ? "<null>" : InterruptingError.ToString());
+				}
+				if (NotLoggedIn != null && __isset.notLoggedIn)
+				{
+					if (!__first) { __sb.Append(", "); }
+					__first = false;
+					__sb.Append("NotLoggedIn: ");
+					__sb.Append(NotLoggedIn == null ? "<null>" : NotLoggedIn.ToString());
+				}
+				if (MachineProblems != null && __isset.machineProblems)
+				{
+					if (!__first) { __sb.Append(", "); }
+					__first = false;
+					__sb.Append("MachineProblems: ");
+					__sb.Append(MachineProblems == null ? "<null>" : MachineProblems.ToString());
+				}
+				__sb.Append(")");
+				return __sb.ToString();
 			}
 
 		}

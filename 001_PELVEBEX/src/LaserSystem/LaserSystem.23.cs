@@ -20,6 +20,115 @@ namespace PELVEBEX.LaserSystem {
         public bool increment;
       }
 
+      public LaserSystem.MoveIncrementallyZForCalibration_args.Isset __isset;
+
+      private int _sessionId;
+      public int SessionId
+      {
+        get
+        {
+          return _sessionId;
+        }
+        set
+        {
+          __isset.sessionId = true;
+          _sessionId = value;
+        }
+      }
+
+      private ZDirection _direction;
+      public ZDirection Direction
+      {
+        get
+        {
+          return _direction;
+        }
+        set
+        {
+          __isset.direction = true;
+          _direction = value;
+        }
+      }
+
+      private ZIncrement _increment;
+      public ZIncrement Increment
+      {
+        get
+        {
+          return _increment;
+        }
+        set
+        {
+          __isset.increment = true;
+          _increment = value;
+        }
+      }
+
+      public MoveIncrementallyZForCalibration_args()
+      {
+      }
+
+      public void Read(Thrift.Protocol.TProtocol iprot)
+      {
+        iprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TField field;
+          iprot.ReadStructBegin();
+          while (true)
+          {
+            field = iprot.ReadFieldBegin();
+            if (field.Type == Thrift.Protocol.TType.Stop)
+            {
+              break;
+            }
+
+            switch (field.ID)
+            {
+              case 1:
+                if (field.Type == Thrift.Protocol.TType.I32)
+                {
+                  SessionId = iprot.ReadI32();
+                }
+                else
+                {
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              case 2:
+                if (field.Type == Thrift.Protocol.TType.I32)
+                {
+                  Direction = (ZDirection)iprot.ReadI32();
+                }
+                else
+                {
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              case 3:
+                if (field.Type == Thrift.Protocol.TType.I32)
+                {
+                  Increment = (ZIncrement)iprot.ReadI32();
+                }
+                else
+                {
+                  Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                }
+                break;
+              default:
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                break;
+            }
+            iprot.ReadFieldEnd();
+          }
+          iprot.ReadStructEnd();
+        }
+        finally
+        {
+          iprot.DecrementRecursionDepth();
+        }
+      }
+
       /// <summary>
       /// Writes the set arguments in ID order 1 to 3, then a stop marker. Each ID must match what
       /// the receiving side reads for that argument.
@@ -1235,6 +1344,89 @@ namespace PELVEBEX.LaserSystem {
         {
           iprot.DecrementRecursionDepth();
         }
+      }
+
+
+      public void Write(Thrift.Protocol.TProtocol oprot)
+      {
+        oprot.IncrementRecursionDepth();
+        try
+        {
+          Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("HomeZ_result");
+          oprot.WriteStructBegin(struc);
+          Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+          if (__isset.interruptingError)
+          {
+            if (InterruptingError != null)
+            {
+              field.Name = "InterruptingError";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 1;
+              oprot.WriteFieldBegin(field);
+              InterruptingError.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          }
+          else if (__isset.notLoggedIn)
+          {
+            if (NotLoggedIn != null)
+            {
+              field.Name = "NotLoggedIn";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 201;
+              oprot.WriteFieldBegin(field);
+              NotLoggedIn.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          }
+          else if (__isset.machineProblems)
+          {
+            if (MachineProblems != null)
+            {
+              field.Name = "MachineProblems";
+              field.Type = Thrift.Protocol.TType.Struct;
+              field.ID = 611;
+              oprot.WriteFieldBegin(field);
+              MachineProblems.Write(oprot);
+              oprot.WriteFieldEnd();
+            }
+          }
+          oprot.WriteFieldStop();
+          oprot.WriteStructEnd();
+        }
+        finally
+        {
+          oprot.DecrementRecursionDepth();
+        }
+      }
+
+      public override string ToString()
+      {
+        System.Text.StringBuilder __sb = new System.Text.StringBuilder("HomeZ_result(");
+        bool __first = true;
+        if (InterruptingError != null && __isset.interruptingError)
+        {
+          if (!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("InterruptingError: ");
+          __sb.Append(InterruptingError == null ? "<null>" : InterruptingError.ToString());
+        }
+        if (NotLoggedIn != null && __isset.notLoggedIn)
+        {
+          if (!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("NotLoggedIn: ");
+          __sb.Append(NotLoggedIn == null ? "<null>" : NotLoggedIn.ToString());
+        }
+        if (MachineProblems != null && __isset.machineProblems)
+        {
+          if (!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("MachineProblems: ");
+          __sb.Append(MachineProblems == null ? "<null>" : MachineProblems.ToString());
+        }
+        __sb.Append(")");
+        return __sb.ToString();
       }
 
     }

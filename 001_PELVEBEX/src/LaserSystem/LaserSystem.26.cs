@@ -1215,6 +1215,16 @@ namespace PELVEBEX.LaserSystem
         __sb.Append(")");
         return __sb.ToString();
       }
+
+      [Serializable]
+      public partial struct Isset
+      {
+        public bool success;
+        public bool interruptingError;
+        public bool notLoggedIn;
+        public bool cameraImageReadFailed;
+        public bool machineProblems;
+      }
     }
   }
 }

@@ -12,6 +12,53 @@ namespace PELVEBEX.LaserSystem
 
         public partial class ResetRasterTuningCalibration_result : TBase, TAbstractBase
         {
+            public LaserSystem.ResetRasterTuningCalibration_result.Isset __isset;
+
+            private InterruptingError _interruptingError;
+            public InterruptingError InterruptingError
+            {
+                get
+                {
+                    return _interruptingError;
+                }
+                set
+                {
+                    __isset.interruptingError = true;
+                    _interruptingError = value;
+                }
+            }
+
+            private PELVEBEX.Users.NotLoggedIn _notLoggedIn;
+            public PELVEBEX.Users.NotLoggedIn NotLoggedIn
+            {
+                get
+                {
+                    return _notLoggedIn;
+                }
+                set
+                {
+                    __isset.notLoggedIn = true;
+                    _notLoggedIn = value;
+                }
+            }
+
+            private UnrecoverableMachineProblems _machineProblems;
+            public UnrecoverableMachineProblems MachineProblems
+            {
+                get
+                {
+                    return _machineProblems;
+                }
+                set
+                {
+                    __isset.machineProblems = true;
+                    _machineProblems = value;
+                }
+            }
+
+            public ResetRasterTuningCalibration_result()
+            {
+            }
 
             /// <summary>
             /// Each flag records whether a reply outcome has been assigned. Write uses these flags
@@ -1434,6 +1481,53 @@ namespace PELVEBEX.LaserSystem
                 {
                     iprot.DecrementRecursionDepth();
                 }
+            }
+
+            public void Write(Thrift.Protocol.TProtocol oprot)
+            {
+                oprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("RaiseDoorAStep_args");
+                    oprot.WriteStructBegin(struc);
+                    Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+                    if (__isset.sessionId)
+                    {
+                        field.Name = "sessionId";
+                        field.Type = Thrift.Protocol.TType.I32;
+                        field.ID = 1;
+                        oprot.WriteFieldBegin(field);
+                        oprot.WriteI32(SessionId);
+                        oprot.WriteFieldEnd();
+                    }
+                    oprot.WriteFieldStop();
+                    oprot.WriteStructEnd();
+                }
+                finally
+                {
+                    oprot.DecrementRecursionDepth();
+                }
+            }
+
+            public override string ToString()
+            {
+                StringBuilder __sb = new StringBuilder("RaiseDoorAStep_args(");
+                bool __first = true;
+                if (__isset.sessionId)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("SessionId: ");
+                    __sb.Append(SessionId);
+                }
+                __sb.Append(")");
+                return __sb.ToString();
+            }
+
+            [Serializable]
+            public partial struct Isset
+            {
+                public bool sessionId;
             }
         }
     }

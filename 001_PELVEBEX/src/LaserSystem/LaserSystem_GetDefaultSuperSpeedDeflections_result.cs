@@ -151,6 +151,104 @@ namespace PELVEBEX.LaserSystem
                     iprot.DecrementRecursionDepth();
                 }
             }
+
+            public void Write(Thrift.Protocol.TProtocol oprot)
+            {
+                oprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("GetDefaultSuperSpeedDeflections_result");
+                    oprot.WriteStructBegin(struc);
+                    Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+                    if (__isset.success)
+                    {
+                        if (Success != null)
+                        {
+                            field.Name = "Success";
+                            field.Type = Thrift.Protocol.TType.Map;
+                            field.ID = 0;
+                            oprot.WriteFieldBegin(field);
+                            {
+                                oprot.WriteMapBegin(new Thrift.Protocol.TMap(Thrift.Protocol.TType.I32, Thrift.Protocol.TType.I32, Success.Count));
+                                foreach (ImageDensity _iter0 in Success.Keys)
+                                {
+                                    oprot.WriteI32((int)_iter0);
+                                    oprot.WriteI32(Success[_iter0]);
+                                }
+                                oprot.WriteMapEnd();
+                            }
+                            oprot.WriteFieldEnd();
+                        }
+                    }
+                    else if (__isset.interruptingError)
+                    {
+                        if (InterruptingError != null)
+                        {
+                            field.Name = "InterruptingError";
+                            field.Type = Thrift.Protocol.TType.Struct;
+                            field.ID = 1;
+                            oprot.WriteFieldBegin(field);
+                            InterruptingError.Write(oprot);
+                            oprot.WriteFieldEnd();
+                        }
+                    }
+                    else if (__isset.notLoggedIn)
+                    {
+                        if (NotLoggedIn != null)
+                        {
+                            field.Name = "NotLoggedIn";
+                            field.Type = Thrift.Protocol.TType.Struct;
+                            field.ID = 201;
+                            oprot.WriteFieldBegin(field);
+                            NotLoggedIn.Write(oprot);
+                            oprot.WriteFieldEnd();
+                        }
+                    }
+                    oprot.WriteFieldStop();
+                    oprot.WriteStructEnd();
+                }
+                finally
+                {
+                    oprot.DecrementRecursionDepth();
+                }
+            }
+
+            public override string ToString()
+            {
+                System.Text.StringBuilder __sb = new System.Text.StringBuilder("GetDefaultSuperSpeedDeflections_result(");
+                bool __first = true;
+                if (Success != null && __isset.success)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("Success: ");
+                    __sb.Append(Success);
+                }
+                if (InterruptingError != null && __isset.interruptingError)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("InterruptingError: ");
+                    __sb.Append(InterruptingError == null ? "<null>" : InterruptingError.ToString());
+                }
+                if (NotLoggedIn != null && __isset.notLoggedIn)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("NotLoggedIn: ");
+                    __sb.Append(NotLoggedIn == null ? "<null>" : NotLoggedIn.ToString());
+                }
+                __sb.Append(")");
+                return __sb.ToString();
+            }
+
+            [Serializable]
+            public partial struct Isset
+            {
+                public bool success;
+                public bool interruptingError;
+                public bool notLoggedIn;
+            }
         }
     }
 }

@@ -9,6 +9,171 @@ namespace PELVEBEX.LaserSystem
     {
         public partial class ResetRotaryZOffset_result : Thrift.Protocol.TBase
         {
+            public LaserSystem.ResetRotaryZOffset_result.Isset __isset;
+
+            private InterruptingError _interruptingError;
+            public InterruptingError InterruptingError
+            {
+                get
+                {
+                    return _interruptingError;
+                }
+                set
+                {
+                    __isset.interruptingError = true;
+                    _interruptingError = value;
+                }
+            }
+
+            private PELVEBEX.Users.NotLoggedIn _notLoggedIn;
+            public PELVEBEX.Users.NotLoggedIn NotLoggedIn
+            {
+                get
+                {
+                    return _notLoggedIn;
+                }
+                set
+                {
+                    __isset.notLoggedIn = true;
+                    _notLoggedIn = value;
+                }
+            }
+
+            private UnrecoverableMachineProblems _machineProblems;
+            public UnrecoverableMachineProblems MachineProblems
+            {
+                get
+                {
+                    return _machineProblems;
+                }
+                set
+                {
+                    __isset.machineProblems = true;
+                    _machineProblems = value;
+                }
+            }
+
+            public ResetRotaryZOffset_result()
+            {
+            }
+
+            public void Read(Thrift.Protocol.TProtocol iprot)
+            {
+                iprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TField field;
+                    iprot.ReadStructBegin();
+                    while (true)
+                    {
+                        field = iprot.ReadFieldBegin();
+                        if (field.Type == Thrift.Protocol.TType.Stop)
+                        {
+                            break;
+                        }
+
+                        switch (field.ID)
+                        {
+                            case 1:
+                                if (field.Type == Thrift.Protocol.TType.Struct)
+                                {
+                                    InterruptingError = new InterruptingError();
+                                    InterruptingError.Read(iprot);
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            case 201:
+                                if (field.Type == Thrift.Protocol.TType.Struct)
+                                {
+                                    NotLoggedIn = new PELVEBEX.Users.NotLoggedIn();
+                                    NotLoggedIn.Read(iprot);
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            case 611:
+                                if (field.Type == Thrift.Protocol.TType.Struct)
+                                {
+                                    MachineProblems = new UnrecoverableMachineProblems();
+                                    MachineProblems.Read(iprot);
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            default:
+                                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                break;
+                        }
+                        iprot.ReadFieldEnd();
+                    }
+                    iprot.ReadStructEnd();
+                }
+                finally
+                {
+                    iprot.DecrementRecursionDepth();
+                }
+            }
+
+            public void Write(Thrift.Protocol.TProtocol oprot)
+            {
+                oprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("ResetRotaryZOffset_result");
+                    oprot.WriteStructBegin(struc);
+                    Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+                    if (__isset.interruptingError)
+                    {
+                        if (InterruptingError != null)
+                        {
+                            field.Name = "InterruptingError";
+                            field.Type = Thrift.Protocol.TType.Struct;
+                            field.ID = 1;
+                            oprot.WriteFieldBegin(field);
+                            InterruptingError.Write(oprot);
+                            oprot.WriteFieldEnd();
+                        }
+                    }
+                    else if (__isset.notLoggedIn)
+                    {
+                        if (NotLoggedIn != null)
+                        {
+                            field.Name = "NotLoggedIn";
+                            field.Type = Thrift.Protocol.TType.Struct;
+                            field.ID = 201;
+                            oprot.WriteFieldBegin(field);
+                            NotLoggedIn.Write(oprot);
+                            oprot.WriteFieldEnd();
+                        }
+                    }
+                    else if (__isset.machineProblems)
+                    {
+                        if (MachineProblems != null)
+                        {
+                            field.Name = "MachineProblems";
+                            field.Type = Thrift.Protocol.TType.Struct;
+                            field.ID = 611;
+                            oprot.WriteFieldBegin(field);
+                            MachineProblems.Write(oprot);
+                            oprot.WriteFieldEnd();
+                        }
+                    }
+                    oprot.WriteFieldStop();
+                    oprot.WriteStructEnd();
+                }
+                finally
+                {
+                    oprot.DecrementRecursionDepth();
+                }
+            }
+
             /// <summary>
             /// Presence flags for the error fields. A field counts as present only when its flag is
             /// set, so a null reference alone does not tell an absent error from one that was

@@ -1,0 +1,245 @@
+using System;
+using System.Text;
+
+// ReSharper disable InconsistentNaming
+
+namespace PELVEBEX.LaserSystem
+{
+    internal partial class LaserSystem
+    {
+        [Serializable]
+        public class AutofocusLaserXR_args : Thrift.Protocol.TBase
+        {
+            public LaserSystem.AutofocusLaserXR_args.Isset __isset;
+
+            private int _sessionId;
+            public int SessionId
+            {
+                get
+                {
+                    return _sessionId;
+                }
+                set
+                {
+                    __isset.sessionId = true;
+                    _sessionId = value;
+                }
+            }
+
+            private MovableComponent _movableComponent;
+            public MovableComponent MovableComponent
+            {
+                get
+                {
+                    return _movableComponent;
+                }
+                set
+                {
+                    __isset.movableComponent = true;
+                    _movableComponent = value;
+                }
+            }
+
+            private double _xInches;
+            public double XInches
+            {
+                get
+                {
+                    return _xInches;
+                }
+                set
+                {
+                    __isset.xInches = true;
+                    _xInches = value;
+                }
+            }
+
+            private double _diameter;
+            public double Diameter
+            {
+                get
+                {
+                    return _diameter;
+                }
+                set
+                {
+                    __isset.diameter = true;
+                    _diameter = value;
+                }
+            }
+
+            public AutofocusLaserXR_args()
+            {
+            }
+
+            public void Read(Thrift.Protocol.TProtocol iprot)
+            {
+                iprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TField field;
+                    iprot.ReadStructBegin();
+                    while (true)
+                    {
+                        field = iprot.ReadFieldBegin();
+                        if (field.Type == Thrift.Protocol.TType.Stop)
+                        {
+                            break;
+                        }
+
+                        switch (field.ID)
+                        {
+                            case 1:
+                                if (field.Type == Thrift.Protocol.TType.I32)
+                                {
+                                    SessionId = iprot.ReadI32();
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            case 2:
+                                if (field.Type == Thrift.Protocol.TType.I32)
+                                {
+                                    MovableComponent = (MovableComponent)iprot.ReadI32();
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            case 3:
+                                if (field.Type == Thrift.Protocol.TType.Double)
+                                {
+                                    XInches = iprot.ReadDouble();
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            case 4:
+                                if (field.Type == Thrift.Protocol.TType.Double)
+                                {
+                                    Diameter = iprot.ReadDouble();
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            default:
+                                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                break;
+                        }
+                        iprot.ReadFieldEnd();
+                    }
+                    iprot.ReadStructEnd();
+                }
+                finally
+                {
+                    iprot.DecrementRecursionDepth();
+                }
+            }
+
+            public void Write(Thrift.Protocol.TProtocol oprot)
+            {
+                oprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("AutofocusLaserXR_args");
+                    oprot.WriteStructBegin(struc);
+                    Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+                    if (__isset.sessionId)
+                    {
+                        field.Name = "sessionId";
+                        field.Type = Thrift.Protocol.TType.I32;
+                        field.ID = 1;
+                        oprot.WriteFieldBegin(field);
+                        oprot.WriteI32(SessionId);
+                        oprot.WriteFieldEnd();
+                    }
+                    if (__isset.movableComponent)
+                    {
+                        field.Name = "movableComponent";
+                        field.Type = Thrift.Protocol.TType.I32;
+                        field.ID = 2;
+                        oprot.WriteFieldBegin(field);
+                        oprot.WriteI32((int)MovableComponent);
+                        oprot.WriteFieldEnd();
+                    }
+                    if (__isset.xInches)
+                    {
+                        field.Name = "xInches";
+                        field.Type = Thrift.Protocol.TType.Double;
+                        field.ID = 3;
+                        oprot.WriteFieldBegin(field);
+                        oprot.WriteDouble(XInches);
+                        oprot.WriteFieldEnd();
+                    }
+                    if (__isset.diameter)
+                    {
+                        field.Name = "diameter";
+                        field.Type = Thrift.Protocol.TType.Double;
+                        field.ID = 4;
+                        oprot.WriteFieldBegin(field);
+                        oprot.WriteDouble(Diameter);
+                        oprot.WriteFieldEnd();
+                    }
+                    oprot.WriteFieldStop();
+                    oprot.WriteStructEnd();
+                }
+                finally
+                {
+                    oprot.DecrementRecursionDepth();
+                }
+            }
+
+            public override string ToString()
+            {
+                StringBuilder __sb = new StringBuilder("AutofocusLaserXR_args(");
+                bool __first = true;
+                if (__isset.sessionId)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("SessionId: ");
+                    __sb.Append(SessionId);
+                }
+                if (__isset.movableComponent)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("MovableComponent: ");
+                    __sb.Append(MovableComponent);
+                }
+                if (__isset.xInches)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("XInches: ");
+                    __sb.Append(XInches);
+                }
+                if (__isset.diameter)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("Diameter: ");
+                    __sb.Append(Diameter);
+                }
+                __sb.Append(")");
+                return __sb.ToString();
+            }
+
+            [Serializable]
+            public partial struct Isset
+            {
+                public bool sessionId;
+                public bool movableComponent;
+                public bool xInches;
+                public bool diameter;
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Text;
+
+// ReSharper disable InconsistentNaming
+
+namespace PELVEBEX.LaserSystem
+{
+    internal partial class LaserSystem
+    {
+        [Serializable]
+        public class CancelTask_result : Thrift.Protocol.TBase
+        {
+            public CancelTask_result()
+            {
+            }
+
+            public void Read(Thrift.Protocol.TProtocol iprot)
+            {
+                iprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TField field;
+                    iprot.ReadStructBegin();
+                    while (true)
+                    {
+                        field = iprot.ReadFieldBegin();
+                        if (field.Type == Thrift.Protocol.TType.Stop)
+                        {
+                            break;
+                        }
+
+                        switch (field.ID)
+                        {
+                            default:
+                                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                break;
+                        }
+                        iprot.ReadFieldEnd();
+                    }
+                    iprot.ReadStructEnd();
+                }
+                finally
+                {
+                    iprot.DecrementRecursionDepth();
+                }
+            }
+
+            public void Write(Thrift.Protocol.TProtocol oprot)
+            {
+                oprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("CancelTask_result");
+                    oprot.WriteStructBegin(struc);
+                    oprot.WriteFieldStop();
+                    oprot.WriteStructEnd();
+                }
+                finally
+                {
+                    oprot.DecrementRecursionDepth();
+                }
+            }
+
+            public override string ToString()
+            {
+                StringBuilder __sb = new StringBuilder("CancelTask_result(");
+                __sb.Append(")");
+                return __sb.ToString();
+            }
+        }
+    }
+}

@@ -1,0 +1,164 @@
+using System;
+using System.Text;
+
+// ReSharper disable InconsistentNaming
+
+namespace PELVEBEX.LaserSystem
+{
+    internal partial class LaserSystem
+    {
+        [Serializable]
+        public class ChangeSettings_args : Thrift.Protocol.TBase
+        {
+            public LaserSystem.ChangeSettings_args.Isset __isset;
+
+            private int _sessionId;
+            public int SessionId
+            {
+                get
+                {
+                    return _sessionId;
+                }
+                set
+                {
+                    __isset.sessionId = true;
+                    _sessionId = value;
+                }
+            }
+
+            private LaserSystemSettings _settings;
+            public LaserSystemSettings Settings
+            {
+                get
+                {
+                    return _settings;
+                }
+                set
+                {
+                    __isset.settings = true;
+                    _settings = value;
+                }
+            }
+
+            public ChangeSettings_args()
+            {
+            }
+
+            public void Read(Thrift.Protocol.TProtocol iprot)
+            {
+                iprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TField field;
+                    iprot.ReadStructBegin();
+                    while (true)
+                    {
+                        field = iprot.ReadFieldBegin();
+                        if (field.Type == Thrift.Protocol.TType.Stop)
+                        {
+                            break;
+                        }
+
+                        switch (field.ID)
+                        {
+                            case 1:
+                                if (field.Type == Thrift.Protocol.TType.I32)
+                                {
+                                    SessionId = iprot.ReadI32();
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            case 2:
+                                if (field.Type == Thrift.Protocol.TType.Struct)
+                                {
+                                    Settings = new LaserSystemSettings();
+                                    Settings.Read(iprot);
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            default:
+                                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                break;
+                        }
+                        iprot.ReadFieldEnd();
+                    }
+                    iprot.ReadStructEnd();
+                }
+                finally
+                {
+                    iprot.DecrementRecursionDepth();
+                }
+            }
+
+            public void Write(Thrift.Protocol.TProtocol oprot)
+            {
+                oprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("ChangeSettings_args");
+                    oprot.WriteStructBegin(struc);
+                    Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+                    if (__isset.sessionId)
+                    {
+                        field.Name = "sessionId";
+                        field.Type = Thrift.Protocol.TType.I32;
+                        field.ID = 1;
+                        oprot.WriteFieldBegin(field);
+                        oprot.WriteI32(SessionId);
+                        oprot.WriteFieldEnd();
+                    }
+                    if (Settings != null && __isset.settings)
+                    {
+                        field.Name = "settings";
+                        field.Type = Thrift.Protocol.TType.Struct;
+                        field.ID = 2;
+                        oprot.WriteFieldBegin(field);
+                        Settings.Write(oprot);
+                        oprot.WriteFieldEnd();
+                    }
+                    oprot.WriteFieldStop();
+                    oprot.WriteStructEnd();
+                }
+                finally
+                {
+                    oprot.DecrementRecursionDepth();
+                }
+            }
+
+            public override string ToString()
+            {
+                StringBuilder __sb = new StringBuilder("ChangeSettings_args(");
+                bool __first = true;
+                if (__isset.sessionId)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("SessionId: ");
+                    __sb.Append(SessionId);
+                }
+                if (Settings != null && __isset.settings)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("Settings: ");
+                    __sb.Append(Settings == null ? "<null>" : Settings.ToString());
+                }
+                __sb.Append(")");
+                return __sb.ToString();
+            }
+
+            [Serializable]
+            public partial struct Isset
+            {
+                public bool sessionId;
+                public bool settings;
+            }
+        }
+    }
+}

@@ -1,0 +1,163 @@
+using System;
+using System.Text;
+
+// ReSharper disable InconsistentNaming
+
+namespace PELVEBEX.LaserSystem
+{
+    internal partial class LaserSystem
+    {
+        [Serializable]
+        public class ExecuteDebugCommand_args : Thrift.Protocol.TBase
+        {
+            public LaserSystem.ExecuteDebugCommand_args.Isset __isset;
+
+            private int _sessionId;
+            public int SessionId
+            {
+                get
+                {
+                    return _sessionId;
+                }
+                set
+                {
+                    __isset.sessionId = true;
+                    _sessionId = value;
+                }
+            }
+
+            private string _command;
+            public string Command
+            {
+                get
+                {
+                    return _command;
+                }
+                set
+                {
+                    __isset.command = true;
+                    _command = value;
+                }
+            }
+
+            public ExecuteDebugCommand_args()
+            {
+            }
+
+            public void Read(Thrift.Protocol.TProtocol iprot)
+            {
+                iprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TField field;
+                    iprot.ReadStructBegin();
+                    while (true)
+                    {
+                        field = iprot.ReadFieldBegin();
+                        if (field.Type == Thrift.Protocol.TType.Stop)
+                        {
+                            break;
+                        }
+
+                        switch (field.ID)
+                        {
+                            case 1:
+                                if (field.Type == Thrift.Protocol.TType.I32)
+                                {
+                                    SessionId = iprot.ReadI32();
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            case 2:
+                                if (field.Type == Thrift.Protocol.TType.String)
+                                {
+                                    Command = iprot.ReadString();
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            default:
+                                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                break;
+                        }
+                        iprot.ReadFieldEnd();
+                    }
+                    iprot.ReadStructEnd();
+                }
+                finally
+                {
+                    iprot.DecrementRecursionDepth();
+                }
+            }
+
+            public void Write(Thrift.Protocol.TProtocol oprot)
+            {
+                oprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("ExecuteDebugCommand_args");
+                    oprot.WriteStructBegin(struc);
+                    Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+                    if (__isset.sessionId)
+                    {
+                        field.Name = "sessionId";
+                        field.Type = Thrift.Protocol.TType.I32;
+                        field.ID = 1;
+                        oprot.WriteFieldBegin(field);
+                        oprot.WriteI32(SessionId);
+                        oprot.WriteFieldEnd();
+                    }
+                    if (Command != null && __isset.command)
+                    {
+                        field.Name = "command";
+                        field.Type = Thrift.Protocol.TType.String;
+                        field.ID = 2;
+                        oprot.WriteFieldBegin(field);
+                        oprot.WriteString(Command);
+                        oprot.WriteFieldEnd();
+                    }
+                    oprot.WriteFieldStop();
+                    oprot.WriteStructEnd();
+                }
+                finally
+                {
+                    oprot.DecrementRecursionDepth();
+                }
+            }
+
+            public override string ToString()
+            {
+                StringBuilder __sb = new StringBuilder("ExecuteDebugCommand_args(");
+                bool __first = true;
+                if (__isset.sessionId)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("SessionId: ");
+                    __sb.Append(SessionId);
+                }
+                if (Command != null && __isset.command)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("Command: ");
+                    __sb.Append(Command);
+                }
+                __sb.Append(")");
+                return __sb.ToString();
+            }
+
+            [Serializable]
+            public partial struct Isset
+            {
+                public bool sessionId;
+                public bool command;
+            }
+        }
+    }
+}

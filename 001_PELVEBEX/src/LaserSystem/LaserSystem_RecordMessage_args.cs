@@ -1,0 +1,163 @@
+using System;
+using System.Text;
+
+// ReSharper disable InconsistentNaming
+
+namespace PELVEBEX.LaserSystem
+{
+    internal partial class LaserSystem
+    {
+        [Serializable]
+        public class RecordMessage_args : Thrift.Protocol.TBase
+        {
+            public LaserSystem.RecordMessage_args.Isset __isset;
+
+            private int _sessionId;
+            public int SessionId
+            {
+                get
+                {
+                    return _sessionId;
+                }
+                set
+                {
+                    __isset.sessionId = true;
+                    _sessionId = value;
+                }
+            }
+
+            private string _message;
+            public string Message
+            {
+                get
+                {
+                    return _message;
+                }
+                set
+                {
+                    __isset.message = true;
+                    _message = value;
+                }
+            }
+
+            public RecordMessage_args()
+            {
+            }
+
+            public void Read(Thrift.Protocol.TProtocol iprot)
+            {
+                iprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TField field;
+                    iprot.ReadStructBegin();
+                    while (true)
+                    {
+                        field = iprot.ReadFieldBegin();
+                        if (field.Type == Thrift.Protocol.TType.Stop)
+                        {
+                            break;
+                        }
+
+                        switch (field.ID)
+                        {
+                            case 1:
+                                if (field.Type == Thrift.Protocol.TType.I32)
+                                {
+                                    SessionId = iprot.ReadI32();
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            case 2:
+                                if (field.Type == Thrift.Protocol.TType.String)
+                                {
+                                    Message = iprot.ReadString();
+                                }
+                                else
+                                {
+                                    Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                }
+                                break;
+                            default:
+                                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+                                break;
+                        }
+                        iprot.ReadFieldEnd();
+                    }
+                    iprot.ReadStructEnd();
+                }
+                finally
+                {
+                    iprot.DecrementRecursionDepth();
+                }
+            }
+
+            public void Write(Thrift.Protocol.TProtocol oprot)
+            {
+                oprot.IncrementRecursionDepth();
+                try
+                {
+                    Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("RecordMessage_args");
+                    oprot.WriteStructBegin(struc);
+                    Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+                    if (__isset.sessionId)
+                    {
+                        field.Name = "sessionId";
+                        field.Type = Thrift.Protocol.TType.I32;
+                        field.ID = 1;
+                        oprot.WriteFieldBegin(field);
+                        oprot.WriteI32(SessionId);
+                        oprot.WriteFieldEnd();
+                    }
+                    if (Message != null && __isset.message)
+                    {
+                        field.Name = "message";
+                        field.Type = Thrift.Protocol.TType.String;
+                        field.ID = 2;
+                        oprot.WriteFieldBegin(field);
+                        oprot.WriteString(Message);
+                        oprot.WriteFieldEnd();
+                    }
+                    oprot.WriteFieldStop();
+                    oprot.WriteStructEnd();
+                }
+                finally
+                {
+                    oprot.DecrementRecursionDepth();
+                }
+            }
+
+            public override string ToString()
+            {
+                StringBuilder __sb = new StringBuilder("RecordMessage_args(");
+                bool __first = true;
+                if (__isset.sessionId)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("SessionId: ");
+                    __sb.Append(SessionId);
+                }
+                if (Message != null && __isset.message)
+                {
+                    if (!__first) { __sb.Append(", "); }
+                    __first = false;
+                    __sb.Append("Message: ");
+                    __sb.Append(Message);
+                }
+                __sb.Append(")");
+                return __sb.ToString();
+            }
+
+            [Serializable]
+            public partial struct Isset
+            {
+                public bool sessionId;
+                public bool message;
+            }
+        }
+    }
+}
