@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using Thrift.Protocol;
 using PELVEBEX.Jobs;
+using PELVEBEX.LaserSystem;
 using PELVEBEX.Users;
 
 namespace LaserBackEnd
@@ -21,6 +22,7 @@ namespace LaserBackEnd
                 var processor = new Jobs.AsyncProcessor(PlainHandler.Create<Jobs.IAsync>("Jobs"));
                 return (i, o) => processor.ProcessAsync(i, o).GetAwaiter().GetResult();
             }),
+            ["--laser-system"] = ("LaserSystem", () => new LaserSystem.Processor(PlainHandler.Create<LaserSystem.ISync>("LaserSystem")).Process),
         };
 
         public static int Main(string[] args)
