@@ -1,5 +1,6 @@
 // Stand-in for the laser system's back end server: serves one Thrift processor over HTTP on 127.0.0.1.
 using System;
+using System.IO;
 using System.Net;
 using System.Threading;
 using Thrift.Protocol;
@@ -43,9 +44,13 @@ namespace LaserBackEnd
         {
             try
             {
-                context.Response.ContentType = "application/x-thrift";
-                var protocol = new TJSONProtocol(new TStreamTransport(context.Request.InputStream, context.Response.OutputStream));
+                // The reply is sent whole with its length: a chunked reply waits on the network for its last chunk.
+                var reply = new MemoryStream();
+                var protocol = new TJSONProtocol(new TStreamTransport(context.Request.InputStream, reply));
                 process(protocol, protocol);
+                context.Response.ContentType = "application/x-thrift";
+                context.Response.ContentLength64 = reply.Length;
+                context.Response.OutputStream.Write(reply.GetBuffer(), 0, (int)reply.Length);
             }
             catch (Exception e)
             {

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using Thrift.Protocol;
 using PELVEBEX.Jobs;
+using PELVEBEX.LaserSystem;
 using PELVEBEX.Users;
 using PELVEBEX.ControlFiles;
 using PELVEBEX.Materials;
@@ -26,6 +27,7 @@ namespace LaserBackEnd
             ["--controlfiles"] = ("ControlFiles", () => new ControlFiles.Processor(PlainHandler.Create<ControlFiles.ISync>("ControlFiles")).Process),
             // The project holds no Materials processor: MaterialsAnswer reads and writes its calls.
             ["--materials"] = ("Materials", () => new MaterialsAnswer(PlainHandler.Create<Materials.ISync>("Materials")).Process),
+            ["--laser-system"] = ("LaserSystem", () => new LaserSystem.Processor(PlainHandler.Create<LaserSystem.ISync>("LaserSystem")).Process),
         };
 
         public static int Main(string[] args)
