@@ -208,6 +208,12 @@ namespace Backend.Tests
             Assert.Equal(0, Status(body));
             Assert.Equal(9, JobState(body));
             Assert.Equal(Pdf, TakeQueued());
+
+            // the rest of the document arrives after the service has read the header
+            byte[] request = Request(PrintJob);
+            body = Exchange(Post(request.Concat(Pdf.Take(100)).ToArray(), $"Content-Length: {request.Length + Pdf.Length}\r\n"), Pdf.Skip(100).ToArray());
+            Assert.Equal(0, Status(body));
+            Assert.Equal(Pdf, TakeQueued());
         }
 
         [Fact]
@@ -269,6 +275,8 @@ namespace Backend.Tests
             Assert.True(service.Logged("Not a GET or  POST"));
             Assert.Empty(IppListenerFixture.Exchange(Post(new byte[] { 1, 0, 0 })));
             Assert.True(service.Logged("Invalid IPP header: Incorrect header bytes: 3"));
+            Assert.Empty(IppListenerFixture.Exchange(Post(Encoding.ASCII.GetBytes("1"), "Transfer-Encoding: chunked\r\n")));
+            Assert.True(IppListenerFixture.Answers());
 
             byte[] body = Exchange(Post(Request(PrintJob).Concat(Encoding.ASCII.GetBytes("plain text, no PDF")).ToArray()));
             Assert.Equal(0x0508, Status(body));

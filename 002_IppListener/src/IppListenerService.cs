@@ -531,11 +531,11 @@ namespace IppListener
                 // first chunk is preceded by "0D0A" when Mac is sending _postscript_
                 if (Chunked)
                 {
-                    while (allBytes[initialDataIdx] != '\r' && allBytes[initialDataIdx + 1] != '\n' && initialDataIdx < totalBytes)
+                    while (initialDataIdx + 1 < totalBytes && (allBytes[initialDataIdx] != '\r' || allBytes[initialDataIdx + 1] != '\n'))
                     {
                         initialDataIdx += 1;
                     }
-                    initialDataIdx += 2;    // past the CRLF that ends the chunk-size line
+                    initialDataIdx = Math.Min(initialDataIdx + 2, totalBytes);    // past the CRLF that ends the chunk-size line
                 }
 
                 var initialData = new byte[totalBytes - initialDataIdx];
@@ -1171,9 +1171,9 @@ namespace IppListener
 
                 var watch = new Stopwatch();
                 watch.Start();
-                while (tcpStream.DataAvailable)
+                while (tcpStream.DataAvailable || (sizeRemaining > 0 && watch.ElapsedMilliseconds < 10000))
                 {
-                    do
+                    while (tcpStream.DataAvailable)
                     {
                         var allBytes = new byte[2048];
                         int totalBytes = tcpStream.Read(allBytes, 0, allBytes.Length);
@@ -1182,7 +1182,6 @@ namespace IppListener
 
                         watch.Restart();
                     }
-                    while (tcpStream.DataAvailable);
 
                     // PELVEBEX_UML-92 - Still need to wait for some data
                     if (sizeRemaining > 0 && watch.ElapsedMilliseconds < 10000)
